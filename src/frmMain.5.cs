@@ -1,0 +1,549 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace FreeFLACToMP3Converter4dots
+{
+    public partial class frmMain : CustomForm
+    {
+        #region properties
+
+        ToolStripButton btnConvert;
+        ToolStripButton btnCancel;
+        OpenFileDialog addFilesDialog;
+        GlowButton.GlowButton btnPlay;
+        GlowButton.GlowButton btnRewind;
+        GlowButton.GlowButton btnForward;
+        MediaSlider.MediaSlider sliderProgress;
+        Label lblElapsed;
+        FolderBrowserDialog folderBrowser;
+        ComboBox cmbFolder;
+        public DataGridView dgFiles;
+        ComboBox cmbFormat;
+        BackgroundWorker conversionWorker;
+        System.Data.DataTable fileTable;
+        bool isConverting;
+        bool isCancelled;
+        bool isPaused;
+       
+
+        public List<Process> lstProcessConvert;
+
+        private ConvertMode conversionMode;
+        private Process currentProcess;
+        private string currentFile;
+        bool isSliderDragging = false;
+        
+
+        #endregion
+
+        
+        #region methods
+        void AddFileToList(string FileName)
+        {
+            try
+            {
+              
+                this.Cursor = Cursors.WaitCursor;
+               
+                // Missing files are skipped silently. The finally block still restores the cursor.
+                if (Resources.AppPaths.FileExists(FileName) == false)
+                    return;
+
+                DataRow r = fileTable.NewRow();
+                r["FullName"] = FileName;
+                r["Folder"] = GetOutputFolder(FileName);
+
+
+                FileInfo fi = new FileInfo(FileName);
+
+                decimal fileSize = (decimal)fi.Length;
+                // Example: 5,242,880 bytes is 5120 KB, which shows as "5.00" MB.
+                decimal fileSizeInKB = fileSize / 1024;
+                decimal fileSizeInMB = fileSizeInKB / 1024;
+
+                r["FileName"] = fi.Name;
+                r["Format"] = cmbFormat.Text;
+                r["Size"] = fileSizeInMB.ToString("0.00");
+                r["DateModified"] = fi.LastWriteTime.ToString();
+                r["Order"] = 0;
+                r["CreationTime"] = fi.CreationTime.ToString();
+                r["enabled"] = true;
+
+
+                Process process2 = new Process();
+
+                process2.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "ffmpeg.exe";
+                process2.StartInfo.CreateNoWindow = true;
+                process2.StartInfo.UseShellExecute = false;
+                process2.StartInfo.RedirectStandardInput = true;
+                process2.StartInfo.RedirectStandardOutput = true;
+                // Only an input is given, with no output, so ffmpeg just prints the stream details
+                // that ParseMediaInfo and the duration lookup read.
+                process2.StartInfo.Arguments = " -i \"" + FileName + "\"";
+                bool flag = process2.Start();
+                process2.WaitForExit();
+
+
+                string text = process2.StandardOutput.ReadToEnd();
+
+                MediaInfo m = ParseMediaInfo(FileName, text);
+               
+              
+                // The new row's order is found by walking the existing rows and bumping the
+                // counter whenever a row's order is at least the current value. Rows ordered 0, 1,
+                // 2 in that sequence give 3, so the new file goes last.
+                int order = 0;
+
+              
+
+                for (int i = 0; i < fileTable.Rows.Count; i++)
+                {
+                    int nOrder = (int)fileTable.Rows[i]["Order"];
+                    if (nOrder >= order)
+                        order++;
+                }
+
+                r["Order"] = order;
+               
+                r["information2"] = m.Text;
+
+                // A video stream's format takes precedence over the audio format for the Format
+                // column.
+                if (string.IsNullOrEmpty(m.VideoFormat))
+                    r["Format"] = m.AudioFormat;
+                else
+                    r["Format"] = m.VideoFormat;      
+
+
+                r["Channels"] = m.Channels;
+                r["Bitrate"] = m.Bitrate;
+                r["Samplingrate"] = m.SamplingRate;
+
+                // ffmpeg reports the length after a "Duration:" label. The text between the label
+                // and the next '.' is taken, so fractional seconds are dropped before parsing. A
+                // label at position 0 or no label at all leaves the duration and status columns
+                // unset.
+                int nindex = text.IndexOf("Duration:");
+                if (nindex > 0)
+                {
+                    nindex = nindex + ("Duration:").Length;
+                    int nindex2 = text.IndexOf(".", nindex);
+                    string strDuration = text.Substring(nindex, nindex2 - nindex);
+
+                    int nDuration = (int)decimal.Parse(strDuration);
+
+                    r["nDuration"] = nDuration;
+
+                    TimeSpan time = new TimeSpan(0, 0, nDuration);
+
+
+                    r["Duration"] = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
+                    r["Status"] = "Queue";
+                    r["DurationMS"] = r["Duration"];
+
+
+                }
+
+                // The process was already waited on, so Kill runs only if it is somehow still
+                // alive. It is disposed either way.
+                if (process2.HasExited == false)
+                    process2.Kill();
+                process2.Dispose();
+
+
+
+                fileTable.Rows.Add(r);
+
+                GC.Collect();
+
+                btnPlay.Enabled = true;
+
+
+
+            }
+            finally
+            {
+                this.Cursor = null;
+            }
+       }
+
+        
+        #endregion
+
+        #region Events
+
+       
+
+        private void OnAddFilesClick(object sender, EventArgs e)
+        {
+            addFilesDialog.Filter = Resources.AppPaths.OpenFileFilter;
+            addFilesDialog.Multiselect = true;
+            addFilesDialog.FileName = "";
+
+            if (addFilesDialog.ShowDialog() == DialogResult.OK)
+            {
+                for (int i = 0; i < addFilesDialog.FileNames.Length; i++)
+                    AddFileToList(addFilesDialog.FileNames[i]);
+            }
+        }
+
+        private void IncrementFirstRowCounter(object sender, EventArgs ex)
+        {
+
+            int count = (int)dgFiles.Rows[0].Cells["CreationTime"].Value;
+            count++;
+            dgFiles.Rows[0].Cells["CreationTime"].Value = count;
+
+        }
+
+        private void ShowAboutDialog(object sender, EventArgs e)
+        {
+            frmAbout f = new frmAbout();
+            f.ShowDialog();
+        }
+
+
+        private void ExitApplication(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void OnSelectionChanged(object sender, EventArgs e)
+        {
+
+            // With no current row, nothing is left to preview, so playback stops.
+            if (dgFiles.CurrentRow == null)
+            {
+
+                StopPlayback(null, null);
+                return;
+            }
+
+            // The slider is reset only when a different file becomes current, so reselecting the
+            // same row keeps the position.
+            if (dgFiles.CurrentRow.Cells["FullName"].Value.ToString() != currentFile)
+            {
+                currentFile = dgFiles.CurrentRow.Cells["FullName"].Value.ToString();
+
+                DataRowView dr = (DataRowView)dgFiles.CurrentRow.DataBoundItem;
+                sliderProgress.Value = 0;
+
+            }
+
+        }
+
+        /// <summary>
+        /// Builds a path from fromDirectory to toPath. Rooted paths on different roots, or paths
+        /// sharing no first segment, come back unchanged. Segments are compared case-insensitively.
+        /// </summary>
+        static public string MakeRelativePath(string fromDirectory, string toPath)
+        {
+            bool a, b;
+
+            if (fromDirectory == null)
+                throw new ArgumentNullException(Resources.StringTable.ReadString(7619));
+            if (toPath == null)
+                throw new ArgumentNullException(Resources.StringTable.ReadString(7646));
+            a = Path.IsPathRooted(fromDirectory) && Path.IsPathRooted(toPath);
+
+            if (a)
+            {
+                b = string.Compare(Path.GetPathRoot(fromDirectory), Path.GetPathRoot(toPath), true) != 0;
+
+                if (b)
+                    return toPath;
+            }
+
+            var relativePath = new List<string>();
+            string[] fromDirectories = fromDirectory.Split(Path.DirectorySeparatorChar);
+
+            string[] toDirectories = toPath.Split(Path.DirectorySeparatorChar);
+
+            int length = Math.Min(fromDirectories.Length, toDirectories.Length);
+
+            int lastCommonRoot = -1;
+
+
+            // find common root
+
+            for (int x = 0; x < length; x++)
+            {
+
+                if (string.Compare(fromDirectories[x], toDirectories[x], true) != 0)
+                    break;
+
+                lastCommonRoot = x;
+            }
+
+            if (lastCommonRoot == -1)
+                return toPath;
+
+
+            // add relative folders in from path
+
+            for (int x = lastCommonRoot + 1; x < fromDirectories.Length; x++)
+
+                if (fromDirectories[x].Length > 0)
+                    relativePath.Add(Resources.StringTable.ReadString(7659));
+
+
+            // add to folders to path
+
+            for (int x = lastCommonRoot + 1; x < toDirectories.Length; x++)
+                relativePath.Add(toDirectories[x]);
+
+
+            // create relative path
+
+            var relativeParts = new string[relativePath.Count];
+            string toreturn;
+            relativePath.CopyTo(relativeParts, 0);
+            toreturn = string.Join(Path.DirectorySeparatorChar.ToString(), relativeParts);
+            return toreturn;
+        }
+
+        /// <summary>
+        /// The slider value counts seconds. It only advances in Constant mode and stops at Maximum,
+        /// so the elapsed label never exceeds the total.
+        /// </summary>
+        void OnPlaybackTick(object sender, EventArgs e)
+        {
+            if (conversionMode == ConvertMode.Constant)
+            {
+                if (sliderProgress.Value + 1 <= sliderProgress.Maximum)
+                {
+                    sliderProgress.Value = sliderProgress.Value + 1;
+                    TimeSpan time = new TimeSpan(0, 0, sliderProgress.Value);
+                    lblElapsed.Text = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00") + "/" + dgFiles.CurrentRow.Cells["Duration"].Value.ToString();
+                }
+            }
+        }
+
+     
+
+        /// <summary>
+        /// Jumps 10 seconds, clamped to Maximum. Variable mode prefixes the command with "Play".
+        /// </summary>
+        private void SeekForward(object sender, EventArgs e)
+        {
+            int value = sliderProgress.Value + 10;
+            if (sliderProgress.Value + 10 > sliderProgress.Maximum)
+            {
+                value = sliderProgress.Maximum;
+            }
+            string addPlay = "";
+            if (conversionMode == ConvertMode.Variable)
+            {
+                addPlay = "Play";
+            }
+            SendCommand(addPlay + Resources.StringTable.ReadString(7707));
+            sliderProgress.Value = value;
+        }
+
+        /// <summary>
+        /// Jumps back 10 seconds, clamped at 0.
+        /// </summary>
+        private void SeekBackward(object sender, EventArgs e)
+        {
+            int value = sliderProgress.Value - 10;
+            if (sliderProgress.Value - 10 < 0)
+            {
+                value = 0;
+            }
+            string addPlay = "";
+            if (conversionMode == ConvertMode.Variable)
+            {
+                addPlay = "Play";
+            }
+            bool flag = SendCommand(addPlay + Resources.StringTable.ReadString(7726));
+            sliderProgress.Value = value;
+        }
+                     
+
+        /// <summary>
+        /// A new position is sent only while the user drags the slider and playback is active.
+        /// StopPlayback sets Average mode, which blocks this. Reaching Maximum ends playback.
+        /// </summary>
+        private void OnPlaybackFinished(object sender, EventArgs e)
+        {
+            if (isSliderDragging && conversionMode != ConvertMode.Average)
+            {
+                string addPlay = "";
+                if (conversionMode == ConvertMode.Variable)
+                {
+                    addPlay = "Play";
+                }
+                SendCommand(addPlay + "Pos=" + sliderProgress.Value.ToString() + Resources.StringTable.ReadString(7758));
+            }
+            if (sliderProgress.Value == sliderProgress.Maximum)
+            {
+                StopPlayback(null, null);
+            }
+        }
+
+        private void OnSliderScroll(object sender, ScrollEventArgs e)
+        {
+        }
+
+        private void OnSliderMouseDown(object sender, MouseEventArgs e)
+        {
+            isSliderDragging = true;
+        }
+
+        private void OnSliderMouseUp(object sender, MouseEventArgs e)
+        {
+            isSliderDragging = false;
+        }
+
+        /// <summary>
+        /// Resetting to Average mode stops the tick from advancing the slider and disables seeking.
+        /// </summary>
+        private void StopPlayback(object sender, EventArgs e)
+        {
+            bool flag = SendCommand("Close");
+            sliderProgress.Value = 0;
+            btnPlay.Image = Resources.Icons.play;
+            conversionMode = ConvertMode.Average;
+            btnForward.Enabled = false;
+            btnRewind.Enabled = false;
+        }
+
+        private void OnIdleHandler(object sender, EventArgs e)
+        {
+        }
+
+        private void ShowStatusOnMouseDown(object sender, MouseEventArgs e)
+        {
+            SendCommand("ShowTotal");
+        }
+
+        private void RefreshFolderColumns(object sender, EventArgs e)
+        {
+            int count;
+
+            if (Directory.Exists(cmbFolder.Text))
+            {
+                folderBrowser.SelectedPath = cmbFolder.Text;
+            }
+            if (folderBrowser.ShowDialog() == DialogResult.OK)
+            {
+               
+
+                // Every chosen folder is appended and selected, even if it is already in the list.
+                count = cmbFolder.Items.Add(folderBrowser.SelectedPath);
+                cmbFolder.SelectedIndex = cmbFolder.Items.Count - 1;
+
+            }
+
+            // Each row's folder is recomputed from its current Folder value after the output
+            // folder may have changed. This runs even when the dialog is cancelled.
+            for (int i = 0; i < fileTable.Rows.Count; i++)
+                fileTable.Rows[i]["Folder"] = GetOutputFolder(fileTable.Rows[i]["Folder"].ToString());
+
+            
+
+        }
+
+        private void OnDataGridLoad(object sender, EventArgs e)
+        {
+        }
+
+        private void OnExportLogClick(object sender, EventArgs e)
+        {
+        }
+
+        private void OnAddFolderClick(object sender, EventArgs e)
+        {
+            string[] files;
+            int count;
+
+            // The first browse starts in the user's Music folder. Later browses start from the
+            // last selection.
+            if (folderBrowser.SelectedPath == string.Empty)
+            {
+                folderBrowser.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.MyMusic);
+            }
+
+            if (folderBrowser.ShowDialog() == DialogResult.OK)
+            {
+
+                try
+                {
+                    this.Cursor = Cursors.WaitCursor;
+
+                    // Subfolders are searched too, so large trees may take a while with the wait
+                    // cursor shown.
+                    files = Directory.GetFiles(folderBrowser.SelectedPath, Resources.AppPaths.FolderSearchPattern, SearchOption.AllDirectories);
+                    for (count = 0; count < files.Length; count++)
+                        AddFileToList(files[count]);
+                }
+                finally
+                {
+                    this.Cursor = null;
+                }
+            }
+        }
+        
+
+        private void RemoveSelectedRows(object sender, EventArgs e)
+        {
+            // Index 0 is removed each time because the selection shrinks as rows are removed.
+            while (dgFiles.SelectedRows.Count > 0)
+            {
+                dgFiles.Rows.Remove(dgFiles.SelectedRows[0]);
+            }
+        }
+
+        private void LowerProcessPriority(object sender, EventArgs e)
+        {
+            int count = 0;
+            while (count < lstProcessConvert.Count)
+            {
+                // Each process is handled separately, so one that has exited or denies access does
+                // not stop the rest from being lowered.
+                try
+                {
+                    lstProcessConvert[count].PriorityClass = ProcessPriorityClass.Idle;
+                }
+                catch
+                {
+                }
+                count++;
+            }
+        }
+
+        private void OnStopConversion(object sender, EventArgs e)
+        {
+
+            isConverting = true;
+            isCancelled = false;
+            isPaused = false;
+            btnCancel.Enabled = false;
+            btnConvert.Image = Resources.Icons._belbenex_audio_converter_24;
+            btnConvert.Text = Resources.Translator.Translate("       " + "Convert");
+            // currentProcess may be null or already exited. Either failure is ignored so the
+            // worker is still asked to cancel.
+            try
+            {
+                currentProcess.Kill();
+            }
+            catch
+            {
+            }
+            // CancelAsync only requests cancellation. The worker must check for it to stop.
+            conversionWorker.CancelAsync();
+        }
+
+        #endregion
+    }
+
+
+   
+}

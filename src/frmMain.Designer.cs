@@ -1,0 +1,1281 @@
+using System;
+using System.Windows.Forms;
+
+namespace FreeFLACToMP3Converter4dots
+{
+    public partial class frmMain : CustomForm
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.SelectFileDialog = new System.Windows.Forms.OpenFileDialog();
+            this.t_Timer = new System.Windows.Forms.Timer(this.components);
+            this.selectFolder = new System.Windows.Forms.FolderBrowserDialog();
+            this.notifyIcon_MainForm = new System.Windows.Forms.NotifyIcon(this.components);
+            this.mnuGrid = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.Column1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.FileName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FilePath = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Album = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Artist = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Title = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Genre = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Date = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Comment = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Track = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Width = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Height = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Length = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.pChecker = new System.Windows.Forms.Timer(this.components);
+            this.pCounter = new System.Diagnostics.PerformanceCounter();
+            this.tltpMain = new System.Windows.Forms.ToolTip(this.components);
+            this.btnOptions = new System.Windows.Forms.Button();
+            this.lblFormats = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.progressBar1 = new MediaSlider.MediaSlider();
+            this.btnPlayerMute = new GlowButton.GlowButton();
+            this.btnPlayerPause = new GlowButton.GlowButton();
+            this.btnPlayerPlay = new GlowButton.GlowButton();
+            this.btnPlayerPrevious = new GlowButton.GlowButton();
+            this.btnPlayerStop = new GlowButton.GlowButton();
+            this.volume1 = new MediaSlider.MediaSlider();
+            this.label7 = new System.Windows.Forms.Label();
+            this.button4 = new System.Windows.Forms.Button();
+            this.cmbBitrate = new System.Windows.Forms.ComboBox();
+            this.cmbModeSelection = new System.Windows.Forms.ComboBox();
+            this.btnBrowseOutputDir = new System.Windows.Forms.Button();
+            this.lblOutputSelection = new System.Windows.Forms.Label();
+            this.chkBoxSetDestinationFolder = new System.Windows.Forms.CheckBox();
+            this.dgFiles = new System.Windows.Forms.DataGridView();
+            this.Column2 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.FilenameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.StatusColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.progressColumn2 = new DataGridViewProgressColumn();
+            this.newColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.TrackColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.OriginalPathColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SizeColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DurationColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.newLengthColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BitRateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Mode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SampleRateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ChannelColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GenreColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.addFilesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.addFolderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.playToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.playSelectedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripBtnAdd = new System.Windows.Forms.ToolStripButton();
+            this.toolStripBtnRemove = new System.Windows.Forms.ToolStripButton();
+            this.toolStripAddFolder = new System.Windows.Forms.ToolStripButton();
+            this.toolStripBtnClear = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeperator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.TBrowse = new System.Windows.Forms.ToolStripButton();
+            this.toolStripBtnPlay = new System.Windows.Forms.ToolStripButton();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.addFilesToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileSubMenuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileSubItem1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileSubItem2ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileSubItem3ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileSubItem4ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileSubItem5ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileSubItem6ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.onlineWebsiteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.followUsOnTwitterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.checkForUpdatesOnlineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ProgressColumn1 = new DataGridViewProgressColumn();
+            this.button3 = new CustomComboBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.groupBox2 = new CustomGroupBox();
+            this.button1 = new System.Windows.Forms.Button();
+            this.worker = new System.ComponentModel.BackgroundWorker();
+            this.lblDestFolder = new System.Windows.Forms.Label();
+            this.lblMt = new System.Windows.Forms.Label();
+            this.t_slider = new System.Windows.Forms.Timer(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.pCounter)).BeginInit();
+            this.panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgFiles)).BeginInit();
+            this.contextMenuStrip1.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
+            this.menuStrip1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // SelectFileDialog
+            // 
+            this.SelectFileDialog.FileName = StringTable.Get(9359);
+            // 
+            // t_Timer
+            // 
+            this.t_Timer.Enabled = true;
+            this.t_Timer.Interval = 1000;
+            this.t_Timer.Tick += new System.EventHandler(this.t_Timer_Tick);
+            // 
+            // notifyIcon_MainForm
+            // 
+            this.notifyIcon_MainForm.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.Get(9390))));
+            this.notifyIcon_MainForm.Text = StringTable.Get(9423);
+            this.notifyIcon_MainForm.MouseClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon_MainForm_MouseClick);
+            // 
+            // mnuGrid
+            // 
+            this.mnuGrid.Name = StringTable.Get(9446);
+            this.mnuGrid.Size = new System.Drawing.Size(61, 4);
+            this.mnuGrid.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.mnuGrid_ItemClicked);
+            // 
+            // Column1
+            // 
+            this.Column1.DataPropertyName = StringTable.Get(7270);
+            this.Column1.Frozen = true;
+            this.Column1.HeaderText = StringTable.Get(9461);
+            this.Column1.Name = StringTable.Get(9474);
+            this.Column1.ReadOnly = true;
+            this.Column1.Width = 49;
+            // 
+            // FileName
+            // 
+            this.FileName.DataPropertyName = StringTable.Get(1731);
+            this.FileName.HeaderText = StringTable.Get(9529);
+            this.FileName.Name = StringTable.Get(9538);
+            this.FileName.ReadOnly = true;
+            this.FileName.Width = 64;
+            // 
+            // FilePath
+            // 
+            this.FilePath.DataPropertyName = StringTable.Get(1765);
+            this.FilePath.HeaderText = StringTable.Get(9591);
+            this.FilePath.Name = StringTable.Get(9604);
+            this.FilePath.ReadOnly = true;
+            this.FilePath.Width = 70;
+            // 
+            // Album
+            // 
+            this.Album.DataPropertyName = StringTable.Get(7517);
+            this.Album.HeaderText = StringTable.Get(905);
+            this.Album.Name = StringTable.Get(9657);
+            this.Album.ReadOnly = true;
+            this.Album.Width = 80;
+            // 
+            // Artist
+            // 
+            this.Artist.DataPropertyName = StringTable.Get(7169);
+            this.Artist.HeaderText = StringTable.Get(9710);
+            this.Artist.Name = StringTable.Get(9725);
+            this.Artist.ReadOnly = true;
+            this.Artist.Width = 68;
+            // 
+            // Title
+            // 
+            this.Title.DataPropertyName = StringTable.Get(7772);
+            this.Title.HeaderText = StringTable.Get(9778);
+            this.Title.Name = StringTable.Get(9799);
+            this.Title.ReadOnly = true;
+            this.Title.Width = 85;
+            // 
+            // Genre
+            // 
+            this.Genre.DataPropertyName = StringTable.Get(1742);
+            this.Genre.HeaderText = StringTable.Get(9852);
+            this.Genre.Name = StringTable.Get(9875);
+            this.Genre.ReadOnly = true;
+            this.Genre.Width = 94;
+            // 
+            // Date
+            // 
+            this.Date.DataPropertyName = StringTable.Get(9928);
+            this.Date.HeaderText = StringTable.Get(9939);
+            this.Date.Name = StringTable.Get(9958);
+            this.Date.ReadOnly = true;
+            this.Date.Width = 86;
+            // 
+            // Comment
+            // 
+            this.Comment.DataPropertyName = StringTable.Get(7243);
+            this.Comment.HeaderText = StringTable.Get(2302);
+            this.Comment.Name = StringTable.Get(10011);
+            this.Comment.ReadOnly = true;
+            this.Comment.Width = 110;
+            // 
+            // Track
+            // 
+            this.Track.DataPropertyName = StringTable.Get(7197);
+            this.Track.HeaderText = StringTable.Get(10064);
+            this.Track.Name = StringTable.Get(10091);
+            this.Track.ReadOnly = true;
+            this.Track.Width = 108;
+            // 
+            // Width
+            // 
+            this.Width.DataPropertyName = StringTable.Get(1684);
+            this.Width.HeaderText = StringTable.Get(10144);
+            this.Width.Name = StringTable.Get(10181);
+            this.Width.ReadOnly = true;
+            this.Width.Visible = false;
+            this.Width.Width = 139;
+            // 
+            // Height
+            // 
+            this.Height.DataPropertyName = StringTable.Get(7532);
+            this.Height.HeaderText = StringTable.Get(10236);
+            this.Height.Name = StringTable.Get(10257);
+            this.Height.ReadOnly = true;
+            this.Height.Width = 84;
+            // 
+            // Length
+            // 
+            this.Length.DataPropertyName = StringTable.Get(7562);
+            this.Length.HeaderText = StringTable.Get(10312);
+            this.Length.Name = StringTable.Get(10329);
+            this.Length.ReadOnly = true;
+            this.Length.Width = 79;
+            // 
+            // pChecker
+            // 
+            this.pChecker.Enabled = true;
+            this.pChecker.Interval = 1000;
+            this.pChecker.Tick += new System.EventHandler(this.pChecker_Tick);
+            // 
+            // pCounter
+            // 
+            this.pCounter.CategoryName = StringTable.Get(10384);
+            this.pCounter.CounterName = StringTable.Get(10403);
+            this.pCounter.InstanceName = StringTable.Get(10436);
+            // 
+            // btnOptions
+            // 
+            this.btnOptions.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnOptions.Image = Properties.Resources.preferences;
+            this.btnOptions.Location = new System.Drawing.Point(605, 80);
+            this.btnOptions.Name = StringTable.Get(10449);
+            this.btnOptions.Size = new System.Drawing.Size(32, 24);
+            this.btnOptions.TabIndex = 89;
+            this.tltpMain.SetToolTip(this.btnOptions, StringTable.Get(10484));
+            this.btnOptions.UseVisualStyleBackColor = true;
+            this.btnOptions.Click += new System.EventHandler(this.btnOptions_Click);
+            // 
+            // lblFormats
+            // 
+            this.lblFormats.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblFormats.AutoSize = true;
+            this.lblFormats.BackColor = System.Drawing.Color.Transparent;
+            this.lblFormats.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFormats.Location = new System.Drawing.Point(6, 41);
+            this.lblFormats.Name = StringTable.Get(816);
+            this.lblFormats.Size = new System.Drawing.Size(64, 16);
+            this.lblFormats.TabIndex = 90;
+            this.lblFormats.Text = StringTable.Get(10564);
+            this.lblFormats.Click += new System.EventHandler(this.label5_Click);
+            // 
+            // label4
+            // 
+            this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label4.BackColor = System.Drawing.Color.Transparent;
+            this.label4.Location = new System.Drawing.Point(480, 82);
+            this.label4.Name = StringTable.Get(10581);
+            this.label4.Size = new System.Drawing.Size(119, 18);
+            this.label4.TabIndex = 88;
+            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // panel2
+            // 
+            this.panel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel2.BackColor = System.Drawing.Color.Black;
+            this.panel2.Controls.Add(this.progressBar1);
+            this.panel2.Controls.Add(this.btnPlayerMute);
+            this.panel2.Controls.Add(this.btnPlayerPause);
+            this.panel2.Controls.Add(this.btnPlayerPlay);
+            this.panel2.Controls.Add(this.btnPlayerPrevious);
+            this.panel2.Controls.Add(this.btnPlayerStop);
+            this.panel2.Controls.Add(this.volume1);
+            this.panel2.Controls.Add(this.label7);
+            this.panel2.Location = new System.Drawing.Point(609, 335);
+            this.panel2.Name = StringTable.Get(10594);
+            this.panel2.Size = new System.Drawing.Size(409, 100);
+            this.panel2.TabIndex = 82;
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Animated = false;
+            this.progressBar1.AnimationSize = 0.2F;
+            this.progressBar1.AnimationSpeed = MediaSlider.MediaSlider.AnimateSpeed.Normal;
+            this.progressBar1.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.progressBar1.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.progressBar1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
+            this.progressBar1.BackGroundImage = null;
+            this.progressBar1.ButtonAccentColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
+            this.progressBar1.ButtonBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.progressBar1.ButtonColor = System.Drawing.Color.Black;
+            this.progressBar1.ButtonCornerRadius = ((uint)(4u));
+            this.progressBar1.ButtonSize = new System.Drawing.Size(12, 12);
+            this.progressBar1.ButtonStyle = MediaSlider.MediaSlider.ButtonType.Round;
+            this.progressBar1.ContextMenuStrip = null;
+            this.progressBar1.IsForRangeSelect = false;
+            this.progressBar1.IsForShowSegment = false;
+            this.progressBar1.LargeChange = 2;
+            this.progressBar1.Location = new System.Drawing.Point(288, 17);
+            this.progressBar1.Margin = new System.Windows.Forms.Padding(0);
+            this.progressBar1.Maximum = 255;
+            this.progressBar1.Minimum = 0;
+            this.progressBar1.Name = StringTable.Get(988);
+            this.progressBar1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.progressBar1.RangeEndPixels = 9;
+            this.progressBar1.RangeStartPixels = 8;
+            this.progressBar1.ShowButtonOnHover = false;
+            this.progressBar1.Size = new System.Drawing.Size(75, 24);
+            this.progressBar1.SliderFlyOut = MediaSlider.MediaSlider.FlyOutStyle.None;
+            this.progressBar1.SmallChange = 1;
+            this.progressBar1.SmoothScrolling = true;
+            this.progressBar1.TabIndex = 74;
+            this.progressBar1.TickColor = System.Drawing.Color.DarkGray;
+            this.progressBar1.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.progressBar1.TickType = MediaSlider.MediaSlider.TickMode.Standard;
+            this.progressBar1.TrackBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(160)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.progressBar1.TrackDepth = 4;
+            this.progressBar1.TrackFillColor = System.Drawing.Color.Transparent;
+            this.progressBar1.TrackProgressColor = System.Drawing.Color.LightSkyBlue;
+            this.progressBar1.TrackShadow = true;
+            this.progressBar1.TrackShadowColor = System.Drawing.Color.DarkGray;
+            this.progressBar1.TrackStyle = MediaSlider.MediaSlider.TrackType.Progress;
+            this.progressBar1.Value = 127;
+            this.progressBar1.ValueChanged += new MediaSlider.MediaSlider.ValueChangedDelegate(this.progressBar1_ValueChanged);
+            // 
+            // btnPlayerMute
+            // 
+            this.btnPlayerMute.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.btnPlayerMute.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.btnPlayerMute.AutoSize = true;
+            this.btnPlayerMute.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
+            this.btnPlayerMute.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.Get(1005))));
+            this.btnPlayerMute.Checked = false;
+            this.btnPlayerMute.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
+            this.btnPlayerMute.CheckStyle = GlowButton.GlowButton.CheckedStyle.Toggle;
+            this.btnPlayerMute.ContextMenuStrip = null;
+            this.btnPlayerMute.FocusedMask = false;
+            this.btnPlayerMute.FocusOnHover = false;
+            this.btnPlayerMute.Image = Properties.Resources.mute;
+            this.btnPlayerMute.ImageCheckedColor = System.Drawing.Color.Firebrick;
+            this.btnPlayerMute.ImageDisabledColor = System.Drawing.Color.Transparent;
+            this.btnPlayerMute.ImageFocusedColor = System.Drawing.Color.SkyBlue;
+            this.btnPlayerMute.ImageGlowColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerMute.ImageGlowFactor = 2;
+            this.btnPlayerMute.ImageHoverColor = System.Drawing.Color.LightSkyBlue;
+            this.btnPlayerMute.ImageMirror = true;
+            this.btnPlayerMute.ImagePressedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerMute.Location = new System.Drawing.Point(268, 17);
+            this.btnPlayerMute.Name = StringTable.Get(1052);
+            this.btnPlayerMute.Size = new System.Drawing.Size(20, 31);
+            this.btnPlayerMute.TabIndex = 81;
+            this.btnPlayerMute.Tag = StringTable.Get(1067);
+            this.btnPlayerMute.Click += new System.EventHandler(this.btnPlayerMute_Click);
+            this.btnPlayerMute.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnPlayerMute_MouseClick);
+            // 
+            // btnPlayerPause
+            // 
+            this.btnPlayerPause.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.btnPlayerPause.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.btnPlayerPause.AutoSize = true;
+            this.btnPlayerPause.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
+            this.btnPlayerPause.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.Get(1076))));
+            this.btnPlayerPause.Checked = false;
+            this.btnPlayerPause.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
+            this.btnPlayerPause.CheckStyle = GlowButton.GlowButton.CheckedStyle.None;
+            this.btnPlayerPause.ContextMenuStrip = null;
+            this.btnPlayerPause.Enabled = false;
+            this.btnPlayerPause.FocusedMask = false;
+            this.btnPlayerPause.FocusOnHover = false;
+            this.btnPlayerPause.Image = Properties.Resources.stop;
+            this.btnPlayerPause.ImageCheckedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerPause.ImageDisabledColor = System.Drawing.Color.Transparent;
+            this.btnPlayerPause.ImageFocusedColor = System.Drawing.Color.SkyBlue;
+            this.btnPlayerPause.ImageGlowColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerPause.ImageGlowFactor = 2;
+            this.btnPlayerPause.ImageHoverColor = System.Drawing.Color.LightSkyBlue;
+            this.btnPlayerPause.ImageMirror = true;
+            this.btnPlayerPause.ImagePressedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerPause.Location = new System.Drawing.Point(101, 21);
+            this.btnPlayerPause.Name = StringTable.Get(1123);
+            this.btnPlayerPause.Size = new System.Drawing.Size(18, 27);
+            this.btnPlayerPause.TabIndex = 80;
+            this.btnPlayerPause.Tag = StringTable.Get(1138);
+            this.btnPlayerPause.Click += new System.EventHandler(this.btnPlayerPause_Click);
+            // 
+            // btnPlayerPlay
+            // 
+            this.btnPlayerPlay.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.btnPlayerPlay.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.btnPlayerPlay.AutoSize = true;
+            this.btnPlayerPlay.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
+            this.btnPlayerPlay.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.Get(1147))));
+            this.btnPlayerPlay.Checked = false;
+            this.btnPlayerPlay.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
+            this.btnPlayerPlay.CheckStyle = GlowButton.GlowButton.CheckedStyle.None;
+            this.btnPlayerPlay.ContextMenuStrip = null;
+            this.btnPlayerPlay.Enabled = false;
+            this.btnPlayerPlay.FocusedMask = false;
+            this.btnPlayerPlay.FocusOnHover = false;
+            this.btnPlayerPlay.Image = Properties.Resources.play;
+            this.btnPlayerPlay.ImageCheckedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerPlay.ImageDisabledColor = System.Drawing.Color.Transparent;
+            this.btnPlayerPlay.ImageFocusedColor = System.Drawing.Color.SkyBlue;
+            this.btnPlayerPlay.ImageGlowColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerPlay.ImageGlowFactor = 2;
+            this.btnPlayerPlay.ImageHoverColor = System.Drawing.Color.LightSkyBlue;
+            this.btnPlayerPlay.ImageMirror = true;
+            this.btnPlayerPlay.ImagePressedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerPlay.Location = new System.Drawing.Point(42, 17);
+            this.btnPlayerPlay.Name = StringTable.Get(1194);
+            this.btnPlayerPlay.Size = new System.Drawing.Size(20, 31);
+            this.btnPlayerPlay.TabIndex = 79;
+            this.btnPlayerPlay.Tag = StringTable.Get(1209);
+            this.btnPlayerPlay.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnPlayerPlay_MouseClick);
+            // 
+            // btnPlayerPrevious
+            // 
+            this.btnPlayerPrevious.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.btnPlayerPrevious.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.btnPlayerPrevious.AutoSize = true;
+            this.btnPlayerPrevious.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
+            this.btnPlayerPrevious.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.Get(1230))));
+            this.btnPlayerPrevious.Checked = false;
+            this.btnPlayerPrevious.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
+            this.btnPlayerPrevious.CheckStyle = GlowButton.GlowButton.CheckedStyle.None;
+            this.btnPlayerPrevious.ContextMenuStrip = null;
+            this.btnPlayerPrevious.Enabled = false;
+            this.btnPlayerPrevious.FocusedMask = false;
+            this.btnPlayerPrevious.FocusOnHover = false;
+            this.btnPlayerPrevious.Image = Properties.Resources.ff;
+            this.btnPlayerPrevious.ImageCheckedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerPrevious.ImageDisabledColor = System.Drawing.Color.Transparent;
+            this.btnPlayerPrevious.ImageFocusedColor = System.Drawing.Color.SkyBlue;
+            this.btnPlayerPrevious.ImageGlowColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerPrevious.ImageGlowFactor = 2;
+            this.btnPlayerPrevious.ImageHoverColor = System.Drawing.Color.LightSkyBlue;
+            this.btnPlayerPrevious.ImageMirror = true;
+            this.btnPlayerPrevious.ImagePressedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerPrevious.Location = new System.Drawing.Point(70, 18);
+            this.btnPlayerPrevious.Name = StringTable.Get(1291);
+            this.btnPlayerPrevious.Size = new System.Drawing.Size(19, 29);
+            this.btnPlayerPrevious.TabIndex = 77;
+            this.btnPlayerPrevious.Tag = StringTable.Get(1320);
+            this.btnPlayerPrevious.Click += new System.EventHandler(this.btnPlayerPrevious_Click);
+            // 
+            // btnPlayerStop
+            // 
+            this.btnPlayerStop.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.btnPlayerStop.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.btnPlayerStop.AutoSize = true;
+            this.btnPlayerStop.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
+            this.btnPlayerStop.Checked = false;
+            this.btnPlayerStop.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
+            this.btnPlayerStop.CheckStyle = GlowButton.GlowButton.CheckedStyle.None;
+            this.btnPlayerStop.ContextMenuStrip = null;
+            this.btnPlayerStop.Enabled = false;
+            this.btnPlayerStop.FocusedMask = false;
+            this.btnPlayerStop.FocusOnHover = false;
+            this.btnPlayerStop.Image = Properties.Resources.fr;
+            this.btnPlayerStop.ImageCheckedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerStop.ImageDisabledColor = System.Drawing.Color.Transparent;
+            this.btnPlayerStop.ImageFocusedColor = System.Drawing.Color.SkyBlue;
+            this.btnPlayerStop.ImageGlowColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerStop.ImageGlowFactor = 2;
+            this.btnPlayerStop.ImageHoverColor = System.Drawing.Color.LightSkyBlue;
+            this.btnPlayerStop.ImageMirror = true;
+            this.btnPlayerStop.ImagePressedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerStop.Location = new System.Drawing.Point(15, 18);
+            this.btnPlayerStop.Name = StringTable.Get(1345);
+            this.btnPlayerStop.Size = new System.Drawing.Size(19, 29);
+            this.btnPlayerStop.TabIndex = 76;
+            this.btnPlayerStop.Tag = StringTable.Get(1364);
+            this.btnPlayerStop.Click += new System.EventHandler(this.btnPlayerStop_Click);
+            // 
+            // volume1
+            // 
+            this.volume1.Animated = false;
+            this.volume1.AnimationSize = 0.2F;
+            this.volume1.AnimationSpeed = MediaSlider.MediaSlider.AnimateSpeed.Normal;
+            this.volume1.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.volume1.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.volume1.BackColor = System.Drawing.Color.Transparent;
+            this.volume1.BackGroundImage = null;
+            this.volume1.ButtonAccentColor = System.Drawing.Color.LightSkyBlue;
+            this.volume1.ButtonBorderColor = System.Drawing.Color.SteelBlue;
+            this.volume1.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(131)))), ((int)(((byte)(235)))));
+            this.volume1.ButtonCornerRadius = ((uint)(6u));
+            this.volume1.ButtonSize = new System.Drawing.Size(14, 8);
+            this.volume1.ButtonStyle = MediaSlider.MediaSlider.ButtonType.RoundedRectInline;
+            this.volume1.ContextMenuStrip = null;
+            this.volume1.IsForRangeSelect = false;
+            this.volume1.IsForShowSegment = false;
+            this.volume1.LargeChange = 2;
+            this.volume1.Location = new System.Drawing.Point(4, 4);
+            this.volume1.Margin = new System.Windows.Forms.Padding(0);
+            this.volume1.Maximum = 10;
+            this.volume1.Minimum = 0;
+            this.volume1.Name = StringTable.Get(1379);
+            this.volume1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.volume1.RangeEndPixels = 9;
+            this.volume1.RangeStartPixels = 8;
+            this.volume1.ShowButtonOnHover = false;
+            this.volume1.Size = new System.Drawing.Size(396, 10);
+            this.volume1.SliderFlyOut = MediaSlider.MediaSlider.FlyOutStyle.None;
+            this.volume1.SmallChange = 1;
+            this.volume1.SmoothScrolling = true;
+            this.volume1.TabIndex = 75;
+            this.volume1.TickColor = System.Drawing.Color.DarkGray;
+            this.volume1.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.volume1.TickType = MediaSlider.MediaSlider.TickMode.Standard;
+            this.volume1.TrackBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(160)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.volume1.TrackDepth = 4;
+            this.volume1.TrackFillColor = System.Drawing.Color.Transparent;
+            this.volume1.TrackProgressColor = System.Drawing.Color.LightSkyBlue;
+            this.volume1.TrackShadow = true;
+            this.volume1.TrackShadowColor = System.Drawing.Color.DarkGray;
+            this.volume1.TrackStyle = MediaSlider.MediaSlider.TrackType.Progress;
+            this.volume1.Value = 0;
+            this.volume1.ValueChanged += new MediaSlider.MediaSlider.ValueChangedDelegate(this.volume1_ValueChanged);
+            this.volume1.Scroll += new System.Windows.Forms.ScrollEventHandler(this.volume1_Scroll);
+            this.volume1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.volume1_MouseDown);
+            this.volume1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.volume1_MouseUp);
+            // 
+            // label7
+            // 
+            this.label7.BackColor = System.Drawing.Color.Transparent;
+            this.label7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label7.Font = new System.Drawing.Font(StringTable.Get(1400), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label7.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.label7.Location = new System.Drawing.Point(10, 51);
+            this.label7.Name = StringTable.Get(1411);
+            this.label7.Size = new System.Drawing.Size(151, 39);
+            this.label7.TabIndex = 63;
+            this.label7.Text = StringTable.Get(1426);
+            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // button4
+            // 
+            this.button4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.button4.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button4.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button4.Location = new System.Drawing.Point(506, 450);
+            this.button4.Name = StringTable.Get(10607);
+            this.button4.Size = new System.Drawing.Size(96, 25);
+            this.button4.TabIndex = 86;
+            this.button4.Text = StringTable.Get(10646);
+            this.button4.UseVisualStyleBackColor = true;
+            this.button4.Click += new System.EventHandler(this.button4_Click);
+            // 
+            // cmbBitrate
+            // 
+            this.cmbBitrate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbBitrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbBitrate.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmbBitrate.FormattingEnabled = true;
+            this.cmbBitrate.Location = new System.Drawing.Point(827, 450);
+            this.cmbBitrate.Name = StringTable.Get(10655);
+            this.cmbBitrate.Size = new System.Drawing.Size(191, 24);
+            this.cmbBitrate.TabIndex = 85;
+            this.cmbBitrate.SelectedIndexChanged += new System.EventHandler(this.cmbBitrate_SelectedIndexChanged);
+            // 
+            // cmbModeSelection
+            // 
+            this.cmbModeSelection.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmbModeSelection.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmbModeSelection.FormattingEnabled = true;
+            this.cmbModeSelection.Location = new System.Drawing.Point(112, 451);
+            this.cmbModeSelection.Name = StringTable.Get(10678);
+            this.cmbModeSelection.Size = new System.Drawing.Size(288, 24);
+            this.cmbModeSelection.TabIndex = 84;
+            this.cmbModeSelection.SelectedIndexChanged += new System.EventHandler(this.cmbModeSelection_SelectedIndexChanged);
+            // 
+            // btnBrowseOutputDir
+            // 
+            this.btnBrowseOutputDir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnBrowseOutputDir.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnBrowseOutputDir.Image = Properties.Resources.folder;
+            this.btnBrowseOutputDir.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBrowseOutputDir.Location = new System.Drawing.Point(406, 450);
+            this.btnBrowseOutputDir.Name = StringTable.Get(10703);
+            this.btnBrowseOutputDir.Size = new System.Drawing.Size(96, 25);
+            this.btnBrowseOutputDir.TabIndex = 8;
+            this.btnBrowseOutputDir.Text = StringTable.Get(10746);
+            this.btnBrowseOutputDir.UseVisualStyleBackColor = true;
+            this.btnBrowseOutputDir.Click += new System.EventHandler(this.btnBrowseOutputDir_Click);
+            // 
+            // lblOutputSelection
+            // 
+            this.lblOutputSelection.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblOutputSelection.AutoSize = true;
+            this.lblOutputSelection.BackColor = System.Drawing.Color.Transparent;
+            this.lblOutputSelection.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblOutputSelection.Location = new System.Drawing.Point(2, 453);
+            this.lblOutputSelection.Name = StringTable.Get(803);
+            this.lblOutputSelection.Size = new System.Drawing.Size(109, 16);
+            this.lblOutputSelection.TabIndex = 6;
+            this.lblOutputSelection.Text = StringTable.Get(10759);
+            // 
+            // chkBoxSetDestinationFolder
+            // 
+            this.chkBoxSetDestinationFolder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.chkBoxSetDestinationFolder.AutoSize = true;
+            this.chkBoxSetDestinationFolder.BackColor = System.Drawing.Color.Transparent;
+            this.chkBoxSetDestinationFolder.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chkBoxSetDestinationFolder.Location = new System.Drawing.Point(704, 451);
+            this.chkBoxSetDestinationFolder.Name = StringTable.Get(10790);
+            this.chkBoxSetDestinationFolder.Size = new System.Drawing.Size(117, 20);
+            this.chkBoxSetDestinationFolder.TabIndex = 5;
+            this.chkBoxSetDestinationFolder.Text = StringTable.Get(10813);
+            this.chkBoxSetDestinationFolder.UseVisualStyleBackColor = false;
+            // 
+            // dgFiles
+            // 
+            this.dgFiles.AllowDrop = true;
+            this.dgFiles.AllowUserToAddRows = false;
+            this.dgFiles.AllowUserToDeleteRows = false;
+            this.dgFiles.AllowUserToResizeRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(233)))), ((int)(((byte)(233)))));
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(223)))), ((int)(((byte)(250)))));
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.Black;
+            this.dgFiles.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgFiles.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgFiles.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dgFiles.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(230)))), ((int)(((byte)(230)))));
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font(StringTable.Get(10523), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(52)))), ((int)(((byte)(89)))), ((int)(((byte)(152)))));
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgFiles.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgFiles.ColumnHeadersHeight = 22;
+            this.dgFiles.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgFiles.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Column2,
+            this.FilenameColumn,
+            this.StatusColumn,
+            this.progressColumn2,
+            this.newColumn,
+            this.TrackColumn,
+            this.OriginalPathColumn,
+            this.SizeColumn,
+            this.DurationColumn,
+            this.newLengthColumn,
+            this.BitRateColumn,
+            this.Mode,
+            this.SampleRateColumn,
+            this.ChannelColumn,
+            this.GenreColumn});
+            this.dgFiles.ContextMenuStrip = this.contextMenuStrip1;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(233)))), ((int)(((byte)(233)))));
+            dataGridViewCellStyle3.Font = new System.Drawing.Font(StringTable.Get(10523), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(223)))), ((int)(((byte)(250)))));
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgFiles.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dgFiles.EnableHeadersVisualStyles = false;
+            this.dgFiles.Location = new System.Drawing.Point(0, 104);
+            this.dgFiles.Name = StringTable.Get(10844);
+            this.dgFiles.ReadOnly = true;
+            this.dgFiles.RowHeadersVisible = false;
+            this.dgFiles.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgFiles.Size = new System.Drawing.Size(602, 331);
+            this.dgFiles.TabIndex = 3;
+            this.dgFiles.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgFiles_CellContentClick);
+            this.dgFiles.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgFiles_CellContentDoubleClick);
+            this.dgFiles.CurrentCellChanged += new System.EventHandler(this.dgFiles_CurrentCellChanged);
+            this.dgFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.dgFiles_DragDrop);
+            this.dgFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.dgFiles_DragEnter);
+            this.dgFiles.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dgFiles_MouseDown);
+            // 
+            // Column2
+            // 
+            this.Column2.DataPropertyName = StringTable.Get(7270);
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle4.NullValue = false;
+            this.Column2.DefaultCellStyle = dataGridViewCellStyle4;
+            this.Column2.Frozen = true;
+            this.Column2.HeaderText = StringTable.Get(9461);
+            this.Column2.Name = StringTable.Get(10859);
+            this.Column2.ReadOnly = true;
+            this.Column2.Width = 49;
+            // 
+            // FilenameColumn
+            // 
+            this.FilenameColumn.DataPropertyName = StringTable.Get(1731);
+            this.FilenameColumn.HeaderText = StringTable.Get(2167);
+            this.FilenameColumn.Name = StringTable.Get(10878);
+            this.FilenameColumn.ReadOnly = true;
+            this.FilenameColumn.Width = 82;
+            // 
+            // StatusColumn
+            // 
+            this.StatusColumn.DataPropertyName = StringTable.Get(7517);
+            this.StatusColumn.HeaderText = StringTable.Get(905);
+            this.StatusColumn.Name = StringTable.Get(7671);
+            this.StatusColumn.ReadOnly = true;
+            this.StatusColumn.Width = 80;
+            // 
+            // progressColumn2
+            // 
+            this.progressColumn2.DataPropertyName = StringTable.Get(7854);
+            this.progressColumn2.HeaderText = StringTable.Get(10893);
+            this.progressColumn2.Name = StringTable.Get(7571);
+            this.progressColumn2.ReadOnly = true;
+            this.progressColumn2.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.progressColumn2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.progressColumn2.Width = 68;
+            // 
+            // newColumn
+            // 
+            this.newColumn.DataPropertyName = StringTable.Get(1765);
+            this.newColumn.HeaderText = StringTable.Get(9591);
+            this.newColumn.Name = StringTable.Get(10906);
+            this.newColumn.ReadOnly = true;
+            this.newColumn.Width = 70;
+            // 
+            // TrackColumn
+            // 
+            this.TrackColumn.DataPropertyName = StringTable.Get(7466);
+            this.TrackColumn.HeaderText = StringTable.Get(10925);
+            this.TrackColumn.Name = StringTable.Get(10962);
+            this.TrackColumn.ReadOnly = true;
+            this.TrackColumn.Width = 141;
+            // 
+            // OriginalPathColumn
+            // 
+            this.OriginalPathColumn.DataPropertyName = StringTable.Get(7449);
+            this.OriginalPathColumn.HeaderText = StringTable.Get(2844);
+            this.OriginalPathColumn.Name = StringTable.Get(10993);
+            this.OriginalPathColumn.ReadOnly = true;
+            this.OriginalPathColumn.Width = 108;
+            // 
+            // SizeColumn
+            // 
+            this.SizeColumn.DataPropertyName = StringTable.Get(7430);
+            this.SizeColumn.HeaderText = StringTable.Get(11014);
+            this.SizeColumn.Name = StringTable.Get(11031);
+            this.SizeColumn.ReadOnly = true;
+            this.SizeColumn.Width = 84;
+            // 
+            // DurationColumn
+            // 
+            this.DurationColumn.DataPropertyName = StringTable.Get(9928);
+            this.DurationColumn.HeaderText = StringTable.Get(9939);
+            this.DurationColumn.Name = StringTable.Get(11054);
+            this.DurationColumn.ReadOnly = true;
+            this.DurationColumn.Width = 86;
+            // 
+            // newLengthColumn
+            // 
+            this.newLengthColumn.DataPropertyName = StringTable.Get(7169);
+            this.newLengthColumn.HeaderText = StringTable.Get(9710);
+            this.newLengthColumn.Name = StringTable.Get(11069);
+            this.newLengthColumn.ReadOnly = true;
+            this.newLengthColumn.Width = 68;
+            // 
+            // BitRateColumn
+            // 
+            this.BitRateColumn.DataPropertyName = StringTable.Get(7772);
+            this.BitRateColumn.HeaderText = StringTable.Get(9778);
+            this.BitRateColumn.Name = StringTable.Get(7594);
+            this.BitRateColumn.ReadOnly = true;
+            this.BitRateColumn.Width = 85;
+            // 
+            // Mode
+            // 
+            this.Mode.DataPropertyName = StringTable.Get(1742);
+            this.Mode.HeaderText = StringTable.Get(9852);
+            this.Mode.Name = StringTable.Get(11090);
+            this.Mode.ReadOnly = true;
+            this.Mode.Width = 94;
+            // 
+            // SampleRateColumn
+            // 
+            this.SampleRateColumn.DataPropertyName = StringTable.Get(7243);
+            this.SampleRateColumn.HeaderText = StringTable.Get(2302);
+            this.SampleRateColumn.Name = StringTable.Get(11117);
+            this.SampleRateColumn.ReadOnly = true;
+            this.SampleRateColumn.Width = 110;
+            // 
+            // ChannelColumn
+            // 
+            this.ChannelColumn.DataPropertyName = StringTable.Get(7197);
+            this.ChannelColumn.HeaderText = StringTable.Get(10064);
+            this.ChannelColumn.Name = StringTable.Get(11148);
+            this.ChannelColumn.ReadOnly = true;
+            this.ChannelColumn.Width = 108;
+            // 
+            // GenreColumn
+            // 
+            this.GenreColumn.DataPropertyName = StringTable.Get(1684);
+            this.GenreColumn.HeaderText = StringTable.Get(10144);
+            this.GenreColumn.Name = StringTable.Get(8960);
+            this.GenreColumn.ReadOnly = true;
+            this.GenreColumn.Visible = false;
+            this.GenreColumn.Width = 139;
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.addFilesToolStripMenuItem,
+            this.addFolderToolStripMenuItem,
+            this.playToolStripMenuItem,
+            this.playSelectedToolStripMenuItem});
+            this.contextMenuStrip1.Name = StringTable.Get(11171);
+            this.contextMenuStrip1.Size = new System.Drawing.Size(192, 92);
+            this.contextMenuStrip1.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStrip1_Opening);
+            // 
+            // addFilesToolStripMenuItem
+            // 
+            this.addFilesToolStripMenuItem.Image = Properties.Resources.folder;
+            this.addFilesToolStripMenuItem.Name = StringTable.Get(11188);
+            this.addFilesToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
+            this.addFilesToolStripMenuItem.Text = StringTable.Get(11245);
+            this.addFilesToolStripMenuItem.Click += new System.EventHandler(this.addFilesToolStripMenuItem_Click);
+            // 
+            // addFolderToolStripMenuItem
+            // 
+            this.addFolderToolStripMenuItem.Image = Properties.Resources.folder;
+            this.addFolderToolStripMenuItem.Name = StringTable.Get(11272);
+            this.addFolderToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
+            this.addFolderToolStripMenuItem.Text = StringTable.Get(11347);
+            this.addFolderToolStripMenuItem.Click += new System.EventHandler(this.addFolderToolStripMenuItem_Click);
+            // 
+            // playToolStripMenuItem
+            // 
+            this.playToolStripMenuItem.Image = Properties.Resources.media_play;
+            this.playToolStripMenuItem.Name = StringTable.Get(11394);
+            this.playToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
+            this.playToolStripMenuItem.Text = StringTable.Get(11455);
+            this.playToolStripMenuItem.Click += new System.EventHandler(this.playSelectedToolStripMenuItem_Click);
+            // 
+            // playSelectedToolStripMenuItem
+            // 
+            this.playSelectedToolStripMenuItem.Image = Properties.Resources.media_play_green;
+            this.playSelectedToolStripMenuItem.Name = StringTable.Get(11486);
+            this.playSelectedToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
+            this.playSelectedToolStripMenuItem.Text = StringTable.Get(11555);
+            this.playSelectedToolStripMenuItem.Click += new System.EventHandler(this.playSelectedToolStripMenuItem_Click_1);
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.AutoSize = false;
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripBtnAdd,
+            this.toolStripBtnRemove,
+            this.toolStripAddFolder,
+            this.toolStripBtnClear,
+            this.toolStripSeperator1,
+            this.TBrowse,
+            this.toolStripBtnPlay});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 24);
+            this.toolStrip1.Name = StringTable.Get(11594);
+            this.toolStrip1.Size = new System.Drawing.Size(1030, 53);
+            this.toolStrip1.TabIndex = 0;
+            this.toolStrip1.Text = StringTable.Get(11607);
+            // 
+            // toolStripBtnAdd
+            // 
+            this.toolStripBtnAdd.AutoSize = false;
+            this.toolStripBtnAdd.Image = Properties.Resources.add1;
+            this.toolStripBtnAdd.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripBtnAdd.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripBtnAdd.Name = StringTable.Get(11628);
+            this.toolStripBtnAdd.Size = new System.Drawing.Size(67, 50);
+            this.toolStripBtnAdd.Text = StringTable.Get(11649);
+            this.toolStripBtnAdd.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolStripBtnAdd.Click += new System.EventHandler(this.toolStripBtnAdd_Click);
+            // 
+            // toolStripBtnRemove
+            // 
+            this.toolStripBtnRemove.AutoSize = false;
+            this.toolStripBtnRemove.Image = Properties.Resources.delete1;
+            this.toolStripBtnRemove.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripBtnRemove.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripBtnRemove.Name = StringTable.Get(11672);
+            this.toolStripBtnRemove.Size = new System.Drawing.Size(91, 50);
+            this.toolStripBtnRemove.Text = StringTable.Get(11691);
+            this.toolStripBtnRemove.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolStripBtnRemove.Click += new System.EventHandler(this.toolStripBtnRemove_Click);
+            // 
+            // toolStripAddFolder
+            // 
+            this.toolStripAddFolder.AutoSize = false;
+            this.toolStripAddFolder.Image = Properties.Resources.folder_add1;
+            this.toolStripAddFolder.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripAddFolder.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripAddFolder.Name = StringTable.Get(11720);
+            this.toolStripAddFolder.Size = new System.Drawing.Size(91, 50);
+            this.toolStripAddFolder.Text = StringTable.Get(11745);
+            this.toolStripAddFolder.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolStripAddFolder.Click += new System.EventHandler(this.toolStripAddFolder_Click);
+            // 
+            // toolStripBtnClear
+            // 
+            this.toolStripBtnClear.AutoSize = false;
+            this.toolStripBtnClear.Image = Properties.Resources.brush21;
+            this.toolStripBtnClear.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripBtnClear.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripBtnClear.Name = StringTable.Get(11766);
+            this.toolStripBtnClear.Size = new System.Drawing.Size(91, 50);
+            this.toolStripBtnClear.Text = StringTable.Get(11783);
+            this.toolStripBtnClear.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolStripBtnClear.Click += new System.EventHandler(this.toolStripButton2_Click);
+            // 
+            // toolStripSeperator1
+            // 
+            this.toolStripSeperator1.Name = StringTable.Get(11794);
+            this.toolStripSeperator1.Size = new System.Drawing.Size(6, 53);
+            // 
+            // TBrowse
+            // 
+            this.TBrowse.AutoSize = false;
+            this.TBrowse.Image = Properties.Resources._belbenex_audio_converter_24;
+            this.TBrowse.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.TBrowse.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TBrowse.Name = StringTable.Get(11833);
+            this.TBrowse.Size = new System.Drawing.Size(101, 50);
+            this.TBrowse.Text = StringTable.Get(7793);
+            this.TBrowse.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.TBrowse.Click += new System.EventHandler(this.TBrowse_Click);
+            // 
+            // toolStripBtnPlay
+            // 
+            this.toolStripBtnPlay.AutoSize = false;
+            this.toolStripBtnPlay.Enabled = false;
+            this.toolStripBtnPlay.Image = Properties.Resources.media_stop;
+            this.toolStripBtnPlay.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripBtnPlay.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripBtnPlay.Name = StringTable.Get(11854);
+            this.toolStripBtnPlay.Size = new System.Drawing.Size(101, 50);
+            this.toolStripBtnPlay.Text = StringTable.Get(11889);
+            this.toolStripBtnPlay.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolStripBtnPlay.Click += new System.EventHandler(this.toolStripBtnPlay_Click);
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem,
+            this.viewToolStripMenuItem,
+            this.helpToolStripMenuItem});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = StringTable.Get(11920);
+            this.menuStrip1.Size = new System.Drawing.Size(1030, 24);
+            this.menuStrip1.TabIndex = 4;
+            this.menuStrip1.Text = StringTable.Get(11933);
+            // 
+            // fileToolStripMenuItem
+            // 
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.addFilesToolStripMenuItem1,
+            this.fileSubMenuToolStripMenuItem,
+            this.exitToolStripMenuItem});
+            this.fileToolStripMenuItem.Name = StringTable.Get(11954);
+            this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
+            this.fileToolStripMenuItem.Text = StringTable.Get(11997);
+            // 
+            // addFilesToolStripMenuItem1
+            // 
+            this.addFilesToolStripMenuItem1.Name = StringTable.Get(12008);
+            this.addFilesToolStripMenuItem1.Size = new System.Drawing.Size(163, 22);
+            this.addFilesToolStripMenuItem1.Text = StringTable.Get(12071);
+            this.addFilesToolStripMenuItem1.Click += new System.EventHandler(this.addFilesToolStripMenuItem1_Click);
+            // 
+            // fileSubMenuToolStripMenuItem
+            // 
+            this.fileSubMenuToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileSubItem1ToolStripMenuItem,
+            this.fileSubItem2ToolStripMenuItem,
+            this.fileSubItem3ToolStripMenuItem,
+            this.fileSubItem4ToolStripMenuItem,
+            this.fileSubItem5ToolStripMenuItem,
+            this.fileSubItem6ToolStripMenuItem});
+            this.fileSubMenuToolStripMenuItem.Name = StringTable.Get(12106);
+            this.fileSubMenuToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
+            this.fileSubMenuToolStripMenuItem.Text = StringTable.Get(12141);
+            // 
+            // fileSubItem1ToolStripMenuItem
+            // 
+            this.fileSubItem1ToolStripMenuItem.Name = StringTable.Get(12174);
+            this.fileSubItem1ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.fileSubItem1ToolStripMenuItem.Text = StringTable.Get(12225);
+            this.fileSubItem1ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            // 
+            // fileSubItem2ToolStripMenuItem
+            // 
+            this.fileSubItem2ToolStripMenuItem.Name = StringTable.Get(12244);
+            this.fileSubItem2ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.fileSubItem2ToolStripMenuItem.Text = StringTable.Get(12287);
+            this.fileSubItem2ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            // 
+            // fileSubItem3ToolStripMenuItem
+            // 
+            this.fileSubItem3ToolStripMenuItem.Name = StringTable.Get(12296);
+            this.fileSubItem3ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.fileSubItem3ToolStripMenuItem.Text = StringTable.Get(12353);
+            this.fileSubItem3ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            // 
+            // fileSubItem4ToolStripMenuItem
+            // 
+            this.fileSubItem4ToolStripMenuItem.Name = StringTable.Get(12378);
+            this.fileSubItem4ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.fileSubItem4ToolStripMenuItem.Text = StringTable.Get(12425);
+            this.fileSubItem4ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            // 
+            // fileSubItem5ToolStripMenuItem
+            // 
+            this.fileSubItem5ToolStripMenuItem.Name = StringTable.Get(12438);
+            this.fileSubItem5ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.fileSubItem5ToolStripMenuItem.Text = StringTable.Get(12495);
+            this.fileSubItem5ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            // 
+            // fileSubItem6ToolStripMenuItem
+            // 
+            this.fileSubItem6ToolStripMenuItem.Name = StringTable.Get(12520);
+            this.fileSubItem6ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.fileSubItem6ToolStripMenuItem.Text = StringTable.Get(12563);
+            this.fileSubItem6ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            // 
+            // exitToolStripMenuItem
+            // 
+            this.exitToolStripMenuItem.Image = Properties.Resources.exit;
+            this.exitToolStripMenuItem.Name = StringTable.Get(12572);
+            this.exitToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
+            this.exitToolStripMenuItem.Text = StringTable.Get(12615);
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            // 
+            // viewToolStripMenuItem
+            // 
+            this.viewToolStripMenuItem.Name = StringTable.Get(12626);
+            this.viewToolStripMenuItem.Size = new System.Drawing.Size(167, 20);
+            this.viewToolStripMenuItem.Text = StringTable.Get(12649);
+            // 
+            // helpToolStripMenuItem
+            // 
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.helpToolStripMenuItem1,
+            this.onlineWebsiteToolStripMenuItem,
+            this.followUsOnTwitterToolStripMenuItem,
+            this.checkForUpdatesOnlineToolStripMenuItem,
+            this.aboutToolStripMenuItem});
+            this.helpToolStripMenuItem.Name = StringTable.Get(12704);
+            this.helpToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
+            this.helpToolStripMenuItem.Text = StringTable.Get(12747);
+            // 
+            // helpToolStripMenuItem1
+            // 
+            this.helpToolStripMenuItem1.Image = Properties.Resources.help2;
+            this.helpToolStripMenuItem1.Name = StringTable.Get(12758);
+            this.helpToolStripMenuItem1.ShortcutKeys = System.Windows.Forms.Keys.F1;
+            this.helpToolStripMenuItem1.Size = new System.Drawing.Size(230, 22);
+            this.helpToolStripMenuItem1.Text = StringTable.Get(12823);
+            this.helpToolStripMenuItem1.Click += new System.EventHandler(this.helpToolStripMenuItem_Click);
+            // 
+            // onlineWebsiteToolStripMenuItem
+            // 
+            this.onlineWebsiteToolStripMenuItem.Image = Properties.Resources.earth;
+            this.onlineWebsiteToolStripMenuItem.Name = StringTable.Get(12866);
+            this.onlineWebsiteToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
+            this.onlineWebsiteToolStripMenuItem.Text = StringTable.Get(12951);
+            this.onlineWebsiteToolStripMenuItem.Click += new System.EventHandler(this.onlineWebsiteToolStripMenuItem_Click);
+            // 
+            // followUsOnTwitterToolStripMenuItem
+            // 
+            this.followUsOnTwitterToolStripMenuItem.Image = Properties.Resources.social_twitter_box_white_icon_24;
+            this.followUsOnTwitterToolStripMenuItem.Name = StringTable.Get(13010);
+            this.followUsOnTwitterToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
+            this.followUsOnTwitterToolStripMenuItem.Text = StringTable.Get(13079);
+            this.followUsOnTwitterToolStripMenuItem.Click += new System.EventHandler(this.followUsOnTwitterToolStripMenuItem_Click);
+            // 
+            // checkForUpdatesOnlineToolStripMenuItem
+            // 
+            this.checkForUpdatesOnlineToolStripMenuItem.Name = StringTable.Get(13120);
+            this.checkForUpdatesOnlineToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
+            this.checkForUpdatesOnlineToolStripMenuItem.Text = StringTable.Get(13191);
+            this.checkForUpdatesOnlineToolStripMenuItem.Click += new System.EventHandler(this.checkForUpdatesOnlineToolStripMenuItem_Click);
+            // 
+            // aboutToolStripMenuItem
+            // 
+            this.aboutToolStripMenuItem.Name = StringTable.Get(13234);
+            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
+            this.aboutToolStripMenuItem.Text = StringTable.Get(13279);
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
+            // 
+            // ProgressColumn1
+            // 
+            this.ProgressColumn1.DataPropertyName = StringTable.Get(13292);
+            this.ProgressColumn1.HeaderText = StringTable.Get(10893);
+            this.ProgressColumn1.Name = StringTable.Get(13313);
+            this.ProgressColumn1.ReadOnly = true;
+            this.ProgressColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.ProgressColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.ProgressColumn1.Width = 68;
+            // 
+            // button3
+            // 
+            this.button3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.button3.Font = new System.Drawing.Font(StringTable.Get(10523), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button3.FormattingEnabled = true;
+            this.button3.Location = new System.Drawing.Point(76, 41);
+            this.button3.Name = StringTable.Get(13368);
+            this.button3.Size = new System.Drawing.Size(239, 23);
+            this.button3.TabIndex = 91;
+            this.button3.SelectedIndexChanged += new System.EventHandler(this.button3_SelectedIndexChanged);
+            // 
+            // label18
+            // 
+            this.label18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label18.AutoSize = true;
+            this.label18.BackColor = System.Drawing.Color.Transparent;
+            this.label18.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label18.Location = new System.Drawing.Point(9, 83);
+            this.label18.Name = StringTable.Get(13387);
+            this.label18.Size = new System.Drawing.Size(61, 16);
+            this.label18.TabIndex = 92;
+            this.label18.Text = StringTable.Get(13400);
+            this.label18.Click += new System.EventHandler(this.label18_Click);
+            // 
+            // comboBox1
+            // 
+            this.comboBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.comboBox1.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.comboBox1.FormattingEnabled = true;
+            this.comboBox1.Location = new System.Drawing.Point(76, 83);
+            this.comboBox1.Name = StringTable.Get(13419);
+            this.comboBox1.Size = new System.Drawing.Size(239, 24);
+            this.comboBox1.TabIndex = 93;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.groupBox2.Controls.Add(this.button1);
+            this.groupBox2.Controls.Add(this.comboBox1);
+            this.groupBox2.Controls.Add(this.label18);
+            this.groupBox2.Controls.Add(this.button3);
+            this.groupBox2.Controls.Add(this.lblFormats);
+            this.groupBox2.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox2.Location = new System.Drawing.Point(608, 104);
+            this.groupBox2.Name = StringTable.Get(13440);
+            this.groupBox2.Size = new System.Drawing.Size(415, 225);
+            this.groupBox2.TabIndex = 95;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = StringTable.Get(13459);
+            // 
+            // button1
+            // 
+            this.button1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.button1.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button1.Image = Properties.Resources.preferences;
+            this.button1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button1.Location = new System.Drawing.Point(318, 82);
+            this.button1.Name = StringTable.Get(13472);
+            this.button1.Size = new System.Drawing.Size(96, 25);
+            this.button1.TabIndex = 95;
+            this.button1.Text = StringTable.Get(13501);
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // worker
+            // 
+            this.worker.WorkerReportsProgress = true;
+            this.worker.WorkerSupportsCancellation = true;
+            this.worker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.worker_DoWork);
+            this.worker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.worker_ProgressChanged);
+            this.worker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.worker_RunWorkerCompleted);
+            // 
+            // lblDestFolder
+            // 
+            this.lblDestFolder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblDestFolder.AutoSize = true;
+            this.lblDestFolder.BackColor = System.Drawing.Color.Transparent;
+            this.lblDestFolder.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDestFolder.Location = new System.Drawing.Point(711, 480);
+            this.lblDestFolder.Name = StringTable.Get(13510);
+            this.lblDestFolder.Size = new System.Drawing.Size(99, 16);
+            this.lblDestFolder.TabIndex = 96;
+            this.lblDestFolder.Text = StringTable.Get(13547);
+            this.lblDestFolder.Visible = false;
+            // 
+            // lblMt
+            // 
+            this.lblMt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblMt.AutoSize = true;
+            this.lblMt.BackColor = System.Drawing.Color.Transparent;
+            this.lblMt.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMt.Location = new System.Drawing.Point(824, 480);
+            this.lblMt.Name = StringTable.Get(13576);
+            this.lblMt.Size = new System.Drawing.Size(17, 16);
+            this.lblMt.TabIndex = 97;
+            this.lblMt.Text = StringTable.Get(13605);
+            this.lblMt.Visible = false;
+            // 
+            // t_slider
+            // 
+            this.t_slider.Interval = 1000;
+            this.t_slider.Tick += new System.EventHandler(this.t_slider_Tick);
+            // 
+            // frmMain
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1030, 499);
+            this.Controls.Add(this.lblMt);
+            this.Controls.Add(this.lblDestFolder);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.btnOptions);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.button4);
+            this.Controls.Add(this.cmbBitrate);
+            this.Controls.Add(this.cmbModeSelection);
+            this.Controls.Add(this.btnBrowseOutputDir);
+            this.Controls.Add(this.lblOutputSelection);
+            this.Controls.Add(this.chkBoxSetDestinationFolder);
+            this.Controls.Add(this.dgFiles);
+            this.Controls.Add(this.toolStrip1);
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = StringTable.Get(13612);
+            this.ShowInTaskbar = true;
+            this.Text = StringTable.Get(13612);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmMain_FormClosed);
+            this.Load += new System.EventHandler(this.frmMain_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.pCounter)).EndInit();
+            this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgFiles)).EndInit();
+            this.contextMenuStrip1.ResumeLayout(false);
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+    }
+}
