@@ -152,21 +152,21 @@ namespace FreeFLACToMP3Converter4dots
             
             // The base folder is checked first so that the conf subfolder below has a parent to go
             // in.
-            bool exists = Directory.Exists(GlobalVariables.asPath);
+            bool exists = Directory.Exists(lclsShared.mstrPathSource);
             if (!exists)
             {
-                DirectoryInfo di = Directory.CreateDirectory(GlobalVariables.asPath);
+                DirectoryInfo di = Directory.CreateDirectory(lclsShared.mstrPathSource);
             }
 
-            exists = Directory.Exists(GlobalVariables.asPath + "\\conf");
+            exists = Directory.Exists(lclsShared.mstrPathSource + "\\conf");
             if (!exists)
             {
-                DirectoryInfo di = Directory.CreateDirectory(GlobalVariables.asPath + "\\conf");
+                DirectoryInfo di = Directory.CreateDirectory(lclsShared.mstrPathSource + "\\conf");
             }
             // WriteSchema stores the schema inline so that a later ReadXml gets back the two bool
             // columns as bool rather than string. The path is built with a literal backslash,
             // which is a Windows separator. An existing file at this path is overwritten.
-            dtbl.WriteXml(GlobalVariables.asPath + "\\conf\\MaskLists.dat", XmlWriteMode.WriteSchema);
+            dtbl.WriteXml(lclsShared.mstrPathSource + "\\conf\\MaskLists.dat", XmlWriteMode.WriteSchema);
         }
         #endregion
 

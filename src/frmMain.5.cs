@@ -6,42 +6,13 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace FreeFLACToMP3Converter4dots
 {
     public partial class frmMain : CustomForm
     {
-        #region properties
-
-        ToolStripButton btnConvert;
-        ToolStripButton btnCancel;
-        OpenFileDialog addFilesDialog;
-        GlowButton.GlowButton btnPlay;
-        GlowButton.GlowButton btnRewind;
-        GlowButton.GlowButton btnForward;
-        MediaSlider.MediaSlider sliderProgress;
-        Label lblElapsed;
-        FolderBrowserDialog folderBrowser;
-        ComboBox cmbFolder;
-        public DataGridView dgFiles;
-        ComboBox cmbFormat;
-        BackgroundWorker conversionWorker;
-        System.Data.DataTable fileTable;
-        bool isConverting;
-        bool isCancelled;
-        bool isPaused;
-       
-
-        public List<Process> lstProcessConvert;
-
-        private ConvertMode conversionMode;
-        private Process currentProcess;
-        private string currentFile;
-        bool isSliderDragging = false;
-        
-
-        #endregion
 
         
         #region methods
@@ -69,7 +40,7 @@ namespace FreeFLACToMP3Converter4dots
                 decimal fileSizeInMB = fileSizeInKB / 1024;
 
                 r["FileName"] = fi.Name;
-                r["Format"] = cmbFormat.Text;
+                r["Format"] = button3.Text;
                 r["Size"] = fileSizeInMB.ToString("0.00");
                 r["DateModified"] = fi.LastWriteTime.ToString();
                 r["Order"] = 0;
@@ -85,7 +56,7 @@ namespace FreeFLACToMP3Converter4dots
                 process2.StartInfo.RedirectStandardInput = true;
                 process2.StartInfo.RedirectStandardOutput = true;
                 // Only an input is given, with no output, so ffmpeg just prints the stream details
-                // that ParseMediaInfo and the duration lookup read.
+                // that MediaInfoFromFFmpeg and the duration lookup read.
                 process2.StartInfo.Arguments = " -i \"" + FileName + "\"";
                 bool flag = process2.Start();
                 process2.WaitForExit();
@@ -93,7 +64,7 @@ namespace FreeFLACToMP3Converter4dots
 
                 string text = process2.StandardOutput.ReadToEnd();
 
-                MediaInfo m = ParseMediaInfo(FileName, text);
+                MediaInfo m = MediaInfoFromFFmpeg(FileName, text);
                
               
                 // The new row's order is found by walking the existing rows and bumping the
@@ -163,7 +134,7 @@ namespace FreeFLACToMP3Converter4dots
 
                 GC.Collect();
 
-                btnPlay.Enabled = true;
+                btnPlayerPlay.Enabled = true;
 
 
 
@@ -174,23 +145,169 @@ namespace FreeFLACToMP3Converter4dots
             }
        }
 
-        
+
+        /// <summary>
+        /// The first entry of the output list keeps each converted file beside its source;
+        /// any other entry, or a typed path, is the folder itself.
+        /// </summary>
+        string GetOutputFolder(string FileName)
+        {
+            if (cmbModeSelection.SelectedIndex == 0)
+                return Path.GetDirectoryName(FileName);
+            return cmbModeSelection.Text;
+        }
+
+        void createProcessingFolder()
+        {
+            Directory.CreateDirectory(lclsShared.mstrPathSource);
+            if (!File.Exists(lclsShared.mstrPathSource + "\\conf\\MaskLists.dat"))
+                NewDataSet();
+        }
+
         #endregion
 
         #region Events
+
+        private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Properties.Settings.Default.Maximized = WindowState == FormWindowState.Maximized;
+            if (WindowState == FormWindowState.Normal)
+            {
+                Properties.Settings.Default.Width = Width;
+                Properties.Settings.Default.Height = Height;
+                Properties.Settings.Default.Left = Left;
+                Properties.Settings.Default.Top = Top;
+            }
+            Properties.Settings.Default.Save();
+            saveDatagridViewLayout();
+        }
+
+        private void toolStripButton2_Click(object sender, EventArgs e)
+        {
+            fileTable.Rows.Clear();
+        }
+
+        private void dgFiles_DragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+                e.Effect = DragDropEffects.Copy;
+        }
+
+        private void dgFiles_DragDrop(object sender, DragEventArgs e)
+        {
+            foreach (string file in (string[])e.Data.GetData(DataFormats.FileDrop))
+                AddFileToList(file);
+        }
+
+        private void cmbModeSelection_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            for (int i = 0; i < fileTable.Rows.Count; i++)
+                fileTable.Rows[i]["Folder"] = GetOutputFolder(fileTable.Rows[i]["FullName"].ToString());
+        }
+
+        private void TBrowse_Click(object sender, EventArgs e)
+        {
+            TBrowse.Enabled = false;
+            toolStripBtnPlay.Enabled = true;
+            worker.RunWorkerAsync();
+        }
+
+        /// <summary>
+        /// Converts each ticked row in turn to an mp3 of the same name in its output folder, and
+        /// reports how far the tool's "time=" lines on standard error are into the row's length.
+        /// </summary>
+        private void worker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            for (int i = 0; i < fileTable.Rows.Count && !worker.CancellationPending; i++)
+            {
+                DataRow r = fileTable.Rows[i];
+                if (!(bool)r["enabled"])
+                    continue;
+
+                string fullName = r["FullName"].ToString();
+                CreateHiddenProbeProcess();
+                currentProcess.StartInfo.Arguments = " -y -i \"" + fullName + "\" \"" + Path.Combine(r["Folder"].ToString(), Path.GetFileNameWithoutExtension(fullName) + ".mp3") + "\"";
+                currentProcess.Start();
+
+                string line;
+                while ((line = currentProcess.StandardError.ReadLine()) != null)
+                {
+                    Match time = Regex.Match(line, @"time=(\d+:\d\d:\d\d)");
+                    if (time.Success)
+                        worker.ReportProgress((int)(TimeSpan.Parse(time.Groups[1].Value).TotalSeconds * 100 / (int)r["nDuration"]), r);
+                }
+                currentProcess.WaitForExit();
+                if (!worker.CancellationPending)
+                    worker.ReportProgress(100, r);
+            }
+            e.Cancel = worker.CancellationPending;
+        }
+
+        private void worker_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            ((DataRow)e.UserState)["Status"] = e.ProgressPercentage + "%";
+        }
+
+        private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            TBrowse.Enabled = true;
+            toolStripBtnPlay.Enabled = false;
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
+            else if (!e.Cancelled)
+                doShutdownAction();
+        }
+
+        /// <summary>
+        /// Plays the current row when stopped, pauses it when playing and plays on when paused.
+        /// </summary>
+        private void btnPlayerPlay_MouseClick(object sender, EventArgs e)
+        {
+            if (dgFiles.CurrentRow == null)
+                return;
+
+            if (conversionMode == ConvertMode.Average)
+            {
+                inputPath = dgFiles.CurrentRow.Cells["FullName"].Value.ToString();
+                RunConverter();
+                volume1.Maximum = (int)dgFiles.CurrentRow.Cells["nDuration"].Value;
+                conversionMode = ConvertMode.Constant;
+                t_slider.Start();
+                btnPlayerPrevious.Enabled = true;
+                btnPlayerStop.Enabled = true;
+            }
+            else if (conversionMode == ConvertMode.Constant)
+            {
+                SendCommand("Pause");
+                conversionMode = ConvertMode.Variable;
+            }
+            else
+            {
+                SendCommand("Play");
+                conversionMode = ConvertMode.Constant;
+            }
+        }
+
+        /// <summary>
+        /// Sends the volume slider's value, or 0 while mute is checked.
+        /// </summary>
+        private void progressBar1_ValueChanged(object sender, EventArgs e)
+        {
+            SendCommand(Resources.StringTable.ReadString(1900) + (btnPlayerMute.Checked ? 0 : progressBar1.Value));
+        }
 
        
 
         private void OnAddFilesClick(object sender, EventArgs e)
         {
-            addFilesDialog.Filter = Resources.AppPaths.OpenFileFilter;
-            addFilesDialog.Multiselect = true;
-            addFilesDialog.FileName = "";
+            SelectFileDialog.Filter = Resources.AppPaths.OpenFileFilter;
+            SelectFileDialog.Multiselect = true;
+            SelectFileDialog.FileName = "";
 
-            if (addFilesDialog.ShowDialog() == DialogResult.OK)
+            if (SelectFileDialog.ShowDialog() == DialogResult.OK)
             {
-                for (int i = 0; i < addFilesDialog.FileNames.Length; i++)
-                    AddFileToList(addFilesDialog.FileNames[i]);
+                for (int i = 0; i < SelectFileDialog.FileNames.Length; i++)
+                    AddFileToList(SelectFileDialog.FileNames[i]);
             }
         }
 
@@ -233,7 +350,7 @@ namespace FreeFLACToMP3Converter4dots
                 currentFile = dgFiles.CurrentRow.Cells["FullName"].Value.ToString();
 
                 DataRowView dr = (DataRowView)dgFiles.CurrentRow.DataBoundItem;
-                sliderProgress.Value = 0;
+                volume1.Value = 0;
 
             }
 
@@ -317,11 +434,11 @@ namespace FreeFLACToMP3Converter4dots
         {
             if (conversionMode == ConvertMode.Constant)
             {
-                if (sliderProgress.Value + 1 <= sliderProgress.Maximum)
+                if (volume1.Value + 1 <= volume1.Maximum)
                 {
-                    sliderProgress.Value = sliderProgress.Value + 1;
-                    TimeSpan time = new TimeSpan(0, 0, sliderProgress.Value);
-                    lblElapsed.Text = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00") + "/" + dgFiles.CurrentRow.Cells["Duration"].Value.ToString();
+                    volume1.Value = volume1.Value + 1;
+                    TimeSpan time = new TimeSpan(0, 0, volume1.Value);
+                    label7.Text = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00") + "/" + dgFiles.CurrentRow.Cells["Duration"].Value.ToString();
                 }
             }
         }
@@ -333,10 +450,10 @@ namespace FreeFLACToMP3Converter4dots
         /// </summary>
         private void SeekForward(object sender, EventArgs e)
         {
-            int value = sliderProgress.Value + 10;
-            if (sliderProgress.Value + 10 > sliderProgress.Maximum)
+            int value = volume1.Value + 10;
+            if (volume1.Value + 10 > volume1.Maximum)
             {
-                value = sliderProgress.Maximum;
+                value = volume1.Maximum;
             }
             string addPlay = "";
             if (conversionMode == ConvertMode.Variable)
@@ -344,7 +461,7 @@ namespace FreeFLACToMP3Converter4dots
                 addPlay = "Play";
             }
             SendCommand(addPlay + Resources.StringTable.ReadString(7707));
-            sliderProgress.Value = value;
+            volume1.Value = value;
         }
 
         /// <summary>
@@ -352,8 +469,8 @@ namespace FreeFLACToMP3Converter4dots
         /// </summary>
         private void SeekBackward(object sender, EventArgs e)
         {
-            int value = sliderProgress.Value - 10;
-            if (sliderProgress.Value - 10 < 0)
+            int value = volume1.Value - 10;
+            if (volume1.Value - 10 < 0)
             {
                 value = 0;
             }
@@ -363,7 +480,7 @@ namespace FreeFLACToMP3Converter4dots
                 addPlay = "Play";
             }
             bool flag = SendCommand(addPlay + Resources.StringTable.ReadString(7726));
-            sliderProgress.Value = value;
+            volume1.Value = value;
         }
                      
 
@@ -380,9 +497,9 @@ namespace FreeFLACToMP3Converter4dots
                 {
                     addPlay = "Play";
                 }
-                SendCommand(addPlay + "Pos=" + sliderProgress.Value.ToString() + Resources.StringTable.ReadString(7758));
+                SendCommand(addPlay + "Pos=" + volume1.Value.ToString() + Resources.StringTable.ReadString(7758));
             }
-            if (sliderProgress.Value == sliderProgress.Maximum)
+            if (volume1.Value == volume1.Maximum)
             {
                 StopPlayback(null, null);
             }
@@ -408,11 +525,11 @@ namespace FreeFLACToMP3Converter4dots
         private void StopPlayback(object sender, EventArgs e)
         {
             bool flag = SendCommand("Close");
-            sliderProgress.Value = 0;
-            btnPlay.Image = Resources.Icons.play;
+            volume1.Value = 0;
+            btnPlayerPlay.Image = Properties.Resources.play;
             conversionMode = ConvertMode.Average;
-            btnForward.Enabled = false;
-            btnRewind.Enabled = false;
+            btnPlayerPrevious.Enabled = false;
+            btnPlayerStop.Enabled = false;
         }
 
         private void OnIdleHandler(object sender, EventArgs e)
@@ -428,17 +545,17 @@ namespace FreeFLACToMP3Converter4dots
         {
             int count;
 
-            if (Directory.Exists(cmbFolder.Text))
+            if (Directory.Exists(cmbModeSelection.Text))
             {
-                folderBrowser.SelectedPath = cmbFolder.Text;
+                selectFolder.SelectedPath = cmbModeSelection.Text;
             }
-            if (folderBrowser.ShowDialog() == DialogResult.OK)
+            if (selectFolder.ShowDialog() == DialogResult.OK)
             {
                
 
                 // Every chosen folder is appended and selected, even if it is already in the list.
-                count = cmbFolder.Items.Add(folderBrowser.SelectedPath);
-                cmbFolder.SelectedIndex = cmbFolder.Items.Count - 1;
+                count = cmbModeSelection.Items.Add(selectFolder.SelectedPath);
+                cmbModeSelection.SelectedIndex = cmbModeSelection.Items.Count - 1;
 
             }
 
@@ -466,12 +583,12 @@ namespace FreeFLACToMP3Converter4dots
 
             // The first browse starts in the user's Music folder. Later browses start from the
             // last selection.
-            if (folderBrowser.SelectedPath == string.Empty)
+            if (selectFolder.SelectedPath == string.Empty)
             {
-                folderBrowser.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.MyMusic);
+                selectFolder.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.MyMusic);
             }
 
-            if (folderBrowser.ShowDialog() == DialogResult.OK)
+            if (selectFolder.ShowDialog() == DialogResult.OK)
             {
 
                 try
@@ -480,7 +597,7 @@ namespace FreeFLACToMP3Converter4dots
 
                     // Subfolders are searched too, so large trees may take a while with the wait
                     // cursor shown.
-                    files = Directory.GetFiles(folderBrowser.SelectedPath, Resources.AppPaths.FolderSearchPattern, SearchOption.AllDirectories);
+                    files = Directory.GetFiles(selectFolder.SelectedPath, Resources.AppPaths.FolderSearchPattern, SearchOption.AllDirectories);
                     for (count = 0; count < files.Length; count++)
                         AddFileToList(files[count]);
                 }
@@ -525,9 +642,9 @@ namespace FreeFLACToMP3Converter4dots
             isConverting = true;
             isCancelled = false;
             isPaused = false;
-            btnCancel.Enabled = false;
-            btnConvert.Image = Resources.Icons._belbenex_audio_converter_24;
-            btnConvert.Text = Resources.Translator.Translate("       " + "Convert");
+            toolStripBtnPlay.Enabled = false;
+            TBrowse.Image = Properties.Resources._belbenex_audio_converter_24;
+            TBrowse.Text = TranslateHelper.Translate("       " + "Convert");
             // currentProcess may be null or already exited. Either failure is ignored so the
             // worker is still asked to cancel.
             try
@@ -538,7 +655,7 @@ namespace FreeFLACToMP3Converter4dots
             {
             }
             // CancelAsync only requests cancellation. The worker must check for it to stop.
-            conversionWorker.CancelAsync();
+            worker.CancelAsync();
         }
 
         #endregion

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Resources;
 
 namespace FreeFLACToMP3Converter4dots
 {
@@ -28,8 +29,8 @@ namespace FreeFLACToMP3Converter4dots
             this.Date = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Comment = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Track = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Width = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Height = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tagColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.notesColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Length = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pChecker = new System.Windows.Forms.Timer(this.components);
             this.pCounter = new System.Diagnostics.PerformanceCounter();
@@ -120,129 +121,129 @@ namespace FreeFLACToMP3Converter4dots
             // 
             // SelectFileDialog
             // 
-            this.SelectFileDialog.FileName = StringTable.Get(9359);
+            this.SelectFileDialog.FileName = StringTable.ReadString(9359);
             // 
             // t_Timer
             // 
             this.t_Timer.Enabled = true;
             this.t_Timer.Interval = 1000;
-            this.t_Timer.Tick += new System.EventHandler(this.t_Timer_Tick);
+            this.t_Timer.Tick += new System.EventHandler(this.OnPingTimerTick);
             // 
             // notifyIcon_MainForm
             // 
-            this.notifyIcon_MainForm.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.Get(9390))));
-            this.notifyIcon_MainForm.Text = StringTable.Get(9423);
-            this.notifyIcon_MainForm.MouseClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon_MainForm_MouseClick);
+            this.notifyIcon_MainForm.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.ReadString(9390))));
+            this.notifyIcon_MainForm.Text = StringTable.ReadString(9423);
+            this.notifyIcon_MainForm.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnIdleHandler);
             // 
             // mnuGrid
             // 
-            this.mnuGrid.Name = StringTable.Get(9446);
+            this.mnuGrid.Name = StringTable.ReadString(9446);
             this.mnuGrid.Size = new System.Drawing.Size(61, 4);
-            this.mnuGrid.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.mnuGrid_ItemClicked);
+            this.mnuGrid.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.OnIdleHandler);
             // 
             // Column1
             // 
-            this.Column1.DataPropertyName = StringTable.Get(7270);
+            this.Column1.DataPropertyName = StringTable.ReadString(7270);
             this.Column1.Frozen = true;
-            this.Column1.HeaderText = StringTable.Get(9461);
-            this.Column1.Name = StringTable.Get(9474);
+            this.Column1.HeaderText = StringTable.ReadString(9461);
+            this.Column1.Name = StringTable.ReadString(9474);
             this.Column1.ReadOnly = true;
             this.Column1.Width = 49;
             // 
             // FileName
             // 
-            this.FileName.DataPropertyName = StringTable.Get(1731);
-            this.FileName.HeaderText = StringTable.Get(9529);
-            this.FileName.Name = StringTable.Get(9538);
+            this.FileName.DataPropertyName = StringTable.ReadString(1731);
+            this.FileName.HeaderText = StringTable.ReadString(9529);
+            this.FileName.Name = StringTable.ReadString(9538);
             this.FileName.ReadOnly = true;
             this.FileName.Width = 64;
             // 
             // FilePath
             // 
-            this.FilePath.DataPropertyName = StringTable.Get(1765);
-            this.FilePath.HeaderText = StringTable.Get(9591);
-            this.FilePath.Name = StringTable.Get(9604);
+            this.FilePath.DataPropertyName = StringTable.ReadString(1765);
+            this.FilePath.HeaderText = StringTable.ReadString(9591);
+            this.FilePath.Name = StringTable.ReadString(9604);
             this.FilePath.ReadOnly = true;
             this.FilePath.Width = 70;
             // 
             // Album
             // 
-            this.Album.DataPropertyName = StringTable.Get(7517);
-            this.Album.HeaderText = StringTable.Get(905);
-            this.Album.Name = StringTable.Get(9657);
+            this.Album.DataPropertyName = StringTable.ReadString(7517);
+            this.Album.HeaderText = StringTable.ReadString(905);
+            this.Album.Name = StringTable.ReadString(9657);
             this.Album.ReadOnly = true;
             this.Album.Width = 80;
             // 
             // Artist
             // 
-            this.Artist.DataPropertyName = StringTable.Get(7169);
-            this.Artist.HeaderText = StringTable.Get(9710);
-            this.Artist.Name = StringTable.Get(9725);
+            this.Artist.DataPropertyName = StringTable.ReadString(7169);
+            this.Artist.HeaderText = StringTable.ReadString(9710);
+            this.Artist.Name = StringTable.ReadString(9725);
             this.Artist.ReadOnly = true;
             this.Artist.Width = 68;
             // 
             // Title
             // 
-            this.Title.DataPropertyName = StringTable.Get(7772);
-            this.Title.HeaderText = StringTable.Get(9778);
-            this.Title.Name = StringTable.Get(9799);
+            this.Title.DataPropertyName = StringTable.ReadString(7772);
+            this.Title.HeaderText = StringTable.ReadString(9778);
+            this.Title.Name = StringTable.ReadString(9799);
             this.Title.ReadOnly = true;
             this.Title.Width = 85;
             // 
             // Genre
             // 
-            this.Genre.DataPropertyName = StringTable.Get(1742);
-            this.Genre.HeaderText = StringTable.Get(9852);
-            this.Genre.Name = StringTable.Get(9875);
+            this.Genre.DataPropertyName = StringTable.ReadString(1742);
+            this.Genre.HeaderText = StringTable.ReadString(9852);
+            this.Genre.Name = StringTable.ReadString(9875);
             this.Genre.ReadOnly = true;
             this.Genre.Width = 94;
             // 
             // Date
             // 
-            this.Date.DataPropertyName = StringTable.Get(9928);
-            this.Date.HeaderText = StringTable.Get(9939);
-            this.Date.Name = StringTable.Get(9958);
+            this.Date.DataPropertyName = StringTable.ReadString(9928);
+            this.Date.HeaderText = StringTable.ReadString(9939);
+            this.Date.Name = StringTable.ReadString(9958);
             this.Date.ReadOnly = true;
             this.Date.Width = 86;
             // 
             // Comment
             // 
-            this.Comment.DataPropertyName = StringTable.Get(7243);
-            this.Comment.HeaderText = StringTable.Get(2302);
-            this.Comment.Name = StringTable.Get(10011);
+            this.Comment.DataPropertyName = StringTable.ReadString(7243);
+            this.Comment.HeaderText = StringTable.ReadString(2302);
+            this.Comment.Name = StringTable.ReadString(10011);
             this.Comment.ReadOnly = true;
             this.Comment.Width = 110;
             // 
             // Track
             // 
-            this.Track.DataPropertyName = StringTable.Get(7197);
-            this.Track.HeaderText = StringTable.Get(10064);
-            this.Track.Name = StringTable.Get(10091);
+            this.Track.DataPropertyName = StringTable.ReadString(7197);
+            this.Track.HeaderText = StringTable.ReadString(10064);
+            this.Track.Name = StringTable.ReadString(10091);
             this.Track.ReadOnly = true;
             this.Track.Width = 108;
             // 
-            // Width
+            // tagColumn
             // 
-            this.Width.DataPropertyName = StringTable.Get(1684);
-            this.Width.HeaderText = StringTable.Get(10144);
-            this.Width.Name = StringTable.Get(10181);
-            this.Width.ReadOnly = true;
-            this.Width.Visible = false;
-            this.Width.Width = 139;
+            this.tagColumn.DataPropertyName = StringTable.ReadString(1684);
+            this.tagColumn.HeaderText = StringTable.ReadString(10144);
+            this.tagColumn.Name = StringTable.ReadString(10181);
+            this.tagColumn.ReadOnly = true;
+            this.tagColumn.Visible = false;
+            this.tagColumn.Width = 139;
             // 
-            // Height
+            // notesColumn
             // 
-            this.Height.DataPropertyName = StringTable.Get(7532);
-            this.Height.HeaderText = StringTable.Get(10236);
-            this.Height.Name = StringTable.Get(10257);
-            this.Height.ReadOnly = true;
-            this.Height.Width = 84;
+            this.notesColumn.DataPropertyName = StringTable.ReadString(7532);
+            this.notesColumn.HeaderText = StringTable.ReadString(10236);
+            this.notesColumn.Name = StringTable.ReadString(10257);
+            this.notesColumn.ReadOnly = true;
+            this.notesColumn.Width = 84;
             // 
             // Length
             // 
-            this.Length.DataPropertyName = StringTable.Get(7562);
-            this.Length.HeaderText = StringTable.Get(10312);
-            this.Length.Name = StringTable.Get(10329);
+            this.Length.DataPropertyName = StringTable.ReadString(7562);
+            this.Length.HeaderText = StringTable.ReadString(10312);
+            this.Length.Name = StringTable.ReadString(10329);
             this.Length.ReadOnly = true;
             this.Length.Width = 79;
             // 
@@ -250,45 +251,45 @@ namespace FreeFLACToMP3Converter4dots
             // 
             this.pChecker.Enabled = true;
             this.pChecker.Interval = 1000;
-            this.pChecker.Tick += new System.EventHandler(this.pChecker_Tick);
+            this.pChecker.Tick += new System.EventHandler(this.OnStatusTimerTick);
             // 
             // pCounter
             // 
-            this.pCounter.CategoryName = StringTable.Get(10384);
-            this.pCounter.CounterName = StringTable.Get(10403);
-            this.pCounter.InstanceName = StringTable.Get(10436);
+            this.pCounter.CategoryName = StringTable.ReadString(10384);
+            this.pCounter.CounterName = StringTable.ReadString(10403);
+            this.pCounter.InstanceName = StringTable.ReadString(10436);
             // 
             // btnOptions
             // 
             this.btnOptions.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOptions.Image = Properties.Resources.preferences;
             this.btnOptions.Location = new System.Drawing.Point(605, 80);
-            this.btnOptions.Name = StringTable.Get(10449);
+            this.btnOptions.Name = StringTable.ReadString(10449);
             this.btnOptions.Size = new System.Drawing.Size(32, 24);
             this.btnOptions.TabIndex = 89;
-            this.tltpMain.SetToolTip(this.btnOptions, StringTable.Get(10484));
+            this.tltpMain.SetToolTip(this.btnOptions, StringTable.ReadString(10484));
             this.btnOptions.UseVisualStyleBackColor = true;
-            this.btnOptions.Click += new System.EventHandler(this.btnOptions_Click);
+            this.btnOptions.Click += new System.EventHandler(this.OnIdleHandler);
             // 
             // lblFormats
             // 
             this.lblFormats.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFormats.AutoSize = true;
             this.lblFormats.BackColor = System.Drawing.Color.Transparent;
-            this.lblFormats.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFormats.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblFormats.Location = new System.Drawing.Point(6, 41);
-            this.lblFormats.Name = StringTable.Get(816);
+            this.lblFormats.Name = StringTable.ReadString(816);
             this.lblFormats.Size = new System.Drawing.Size(64, 16);
             this.lblFormats.TabIndex = 90;
-            this.lblFormats.Text = StringTable.Get(10564);
-            this.lblFormats.Click += new System.EventHandler(this.label5_Click);
+            this.lblFormats.Text = StringTable.ReadString(10564);
+            this.lblFormats.Click += new System.EventHandler(this.OnPlaceholderClick);
             // 
             // label4
             // 
             this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label4.BackColor = System.Drawing.Color.Transparent;
             this.label4.Location = new System.Drawing.Point(480, 82);
-            this.label4.Name = StringTable.Get(10581);
+            this.label4.Name = StringTable.ReadString(10581);
             this.label4.Size = new System.Drawing.Size(119, 18);
             this.label4.TabIndex = 88;
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -306,7 +307,7 @@ namespace FreeFLACToMP3Converter4dots
             this.panel2.Controls.Add(this.volume1);
             this.panel2.Controls.Add(this.label7);
             this.panel2.Location = new System.Drawing.Point(609, 335);
-            this.panel2.Name = StringTable.Get(10594);
+            this.panel2.Name = StringTable.ReadString(10594);
             this.panel2.Size = new System.Drawing.Size(409, 100);
             this.panel2.TabIndex = 82;
             // 
@@ -333,7 +334,7 @@ namespace FreeFLACToMP3Converter4dots
             this.progressBar1.Margin = new System.Windows.Forms.Padding(0);
             this.progressBar1.Maximum = 255;
             this.progressBar1.Minimum = 0;
-            this.progressBar1.Name = StringTable.Get(988);
+            this.progressBar1.Name = StringTable.ReadString(988);
             this.progressBar1.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.progressBar1.RangeEndPixels = 9;
             this.progressBar1.RangeStartPixels = 8;
@@ -362,7 +363,7 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerMute.AutoScrollMinSize = new System.Drawing.Size(0, 0);
             this.btnPlayerMute.AutoSize = true;
             this.btnPlayerMute.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
-            this.btnPlayerMute.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.Get(1005))));
+            this.btnPlayerMute.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.ReadString(1005))));
             this.btnPlayerMute.Checked = false;
             this.btnPlayerMute.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
             this.btnPlayerMute.CheckStyle = GlowButton.GlowButton.CheckedStyle.Toggle;
@@ -379,12 +380,12 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerMute.ImageMirror = true;
             this.btnPlayerMute.ImagePressedColor = System.Drawing.Color.SteelBlue;
             this.btnPlayerMute.Location = new System.Drawing.Point(268, 17);
-            this.btnPlayerMute.Name = StringTable.Get(1052);
+            this.btnPlayerMute.Name = StringTable.ReadString(1052);
             this.btnPlayerMute.Size = new System.Drawing.Size(20, 31);
             this.btnPlayerMute.TabIndex = 81;
-            this.btnPlayerMute.Tag = StringTable.Get(1067);
-            this.btnPlayerMute.Click += new System.EventHandler(this.btnPlayerMute_Click);
-            this.btnPlayerMute.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnPlayerMute_MouseClick);
+            this.btnPlayerMute.Tag = StringTable.ReadString(1067);
+            this.btnPlayerMute.Click += new System.EventHandler(this.progressBar1_ValueChanged);
+            this.btnPlayerMute.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnIdleHandler);
             // 
             // btnPlayerPause
             // 
@@ -392,7 +393,7 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerPause.AutoScrollMinSize = new System.Drawing.Size(0, 0);
             this.btnPlayerPause.AutoSize = true;
             this.btnPlayerPause.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
-            this.btnPlayerPause.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.Get(1076))));
+            this.btnPlayerPause.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.ReadString(1076))));
             this.btnPlayerPause.Checked = false;
             this.btnPlayerPause.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
             this.btnPlayerPause.CheckStyle = GlowButton.GlowButton.CheckedStyle.None;
@@ -410,11 +411,11 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerPause.ImageMirror = true;
             this.btnPlayerPause.ImagePressedColor = System.Drawing.Color.SteelBlue;
             this.btnPlayerPause.Location = new System.Drawing.Point(101, 21);
-            this.btnPlayerPause.Name = StringTable.Get(1123);
+            this.btnPlayerPause.Name = StringTable.ReadString(1123);
             this.btnPlayerPause.Size = new System.Drawing.Size(18, 27);
             this.btnPlayerPause.TabIndex = 80;
-            this.btnPlayerPause.Tag = StringTable.Get(1138);
-            this.btnPlayerPause.Click += new System.EventHandler(this.btnPlayerPause_Click);
+            this.btnPlayerPause.Tag = StringTable.ReadString(1138);
+            this.btnPlayerPause.Click += new System.EventHandler(this.StopPlayback);
             // 
             // btnPlayerPlay
             // 
@@ -422,7 +423,7 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerPlay.AutoScrollMinSize = new System.Drawing.Size(0, 0);
             this.btnPlayerPlay.AutoSize = true;
             this.btnPlayerPlay.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
-            this.btnPlayerPlay.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.Get(1147))));
+            this.btnPlayerPlay.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.ReadString(1147))));
             this.btnPlayerPlay.Checked = false;
             this.btnPlayerPlay.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
             this.btnPlayerPlay.CheckStyle = GlowButton.GlowButton.CheckedStyle.None;
@@ -440,10 +441,10 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerPlay.ImageMirror = true;
             this.btnPlayerPlay.ImagePressedColor = System.Drawing.Color.SteelBlue;
             this.btnPlayerPlay.Location = new System.Drawing.Point(42, 17);
-            this.btnPlayerPlay.Name = StringTable.Get(1194);
+            this.btnPlayerPlay.Name = StringTable.ReadString(1194);
             this.btnPlayerPlay.Size = new System.Drawing.Size(20, 31);
             this.btnPlayerPlay.TabIndex = 79;
-            this.btnPlayerPlay.Tag = StringTable.Get(1209);
+            this.btnPlayerPlay.Tag = StringTable.ReadString(1209);
             this.btnPlayerPlay.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnPlayerPlay_MouseClick);
             // 
             // btnPlayerPrevious
@@ -452,7 +453,7 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerPrevious.AutoScrollMinSize = new System.Drawing.Size(0, 0);
             this.btnPlayerPrevious.AutoSize = true;
             this.btnPlayerPrevious.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
-            this.btnPlayerPrevious.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.Get(1230))));
+            this.btnPlayerPrevious.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.ReadString(1230))));
             this.btnPlayerPrevious.Checked = false;
             this.btnPlayerPrevious.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
             this.btnPlayerPrevious.CheckStyle = GlowButton.GlowButton.CheckedStyle.None;
@@ -470,11 +471,11 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerPrevious.ImageMirror = true;
             this.btnPlayerPrevious.ImagePressedColor = System.Drawing.Color.SteelBlue;
             this.btnPlayerPrevious.Location = new System.Drawing.Point(70, 18);
-            this.btnPlayerPrevious.Name = StringTable.Get(1291);
+            this.btnPlayerPrevious.Name = StringTable.ReadString(1291);
             this.btnPlayerPrevious.Size = new System.Drawing.Size(19, 29);
             this.btnPlayerPrevious.TabIndex = 77;
-            this.btnPlayerPrevious.Tag = StringTable.Get(1320);
-            this.btnPlayerPrevious.Click += new System.EventHandler(this.btnPlayerPrevious_Click);
+            this.btnPlayerPrevious.Tag = StringTable.ReadString(1320);
+            this.btnPlayerPrevious.Click += new System.EventHandler(this.SeekForward);
             // 
             // btnPlayerStop
             // 
@@ -499,11 +500,11 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerStop.ImageMirror = true;
             this.btnPlayerStop.ImagePressedColor = System.Drawing.Color.SteelBlue;
             this.btnPlayerStop.Location = new System.Drawing.Point(15, 18);
-            this.btnPlayerStop.Name = StringTable.Get(1345);
+            this.btnPlayerStop.Name = StringTable.ReadString(1345);
             this.btnPlayerStop.Size = new System.Drawing.Size(19, 29);
             this.btnPlayerStop.TabIndex = 76;
-            this.btnPlayerStop.Tag = StringTable.Get(1364);
-            this.btnPlayerStop.Click += new System.EventHandler(this.btnPlayerStop_Click);
+            this.btnPlayerStop.Tag = StringTable.ReadString(1364);
+            this.btnPlayerStop.Click += new System.EventHandler(this.SeekBackward);
             // 
             // volume1
             // 
@@ -528,7 +529,7 @@ namespace FreeFLACToMP3Converter4dots
             this.volume1.Margin = new System.Windows.Forms.Padding(0);
             this.volume1.Maximum = 10;
             this.volume1.Minimum = 0;
-            this.volume1.Name = StringTable.Get(1379);
+            this.volume1.Name = StringTable.ReadString(1379);
             this.volume1.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.volume1.RangeEndPixels = 9;
             this.volume1.RangeStartPixels = 8;
@@ -549,56 +550,56 @@ namespace FreeFLACToMP3Converter4dots
             this.volume1.TrackShadowColor = System.Drawing.Color.DarkGray;
             this.volume1.TrackStyle = MediaSlider.MediaSlider.TrackType.Progress;
             this.volume1.Value = 0;
-            this.volume1.ValueChanged += new MediaSlider.MediaSlider.ValueChangedDelegate(this.volume1_ValueChanged);
-            this.volume1.Scroll += new System.Windows.Forms.ScrollEventHandler(this.volume1_Scroll);
-            this.volume1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.volume1_MouseDown);
-            this.volume1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.volume1_MouseUp);
+            this.volume1.ValueChanged += new MediaSlider.MediaSlider.ValueChangedDelegate(this.OnPlaybackFinished);
+            this.volume1.Scroll += new System.Windows.Forms.ScrollEventHandler(this.OnSliderScroll);
+            this.volume1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnSliderMouseDown);
+            this.volume1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnSliderMouseUp);
             // 
             // label7
             // 
             this.label7.BackColor = System.Drawing.Color.Transparent;
             this.label7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label7.Font = new System.Drawing.Font(StringTable.Get(1400), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label7.Font = new System.Drawing.Font(StringTable.ReadString(1400), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label7.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             this.label7.Location = new System.Drawing.Point(10, 51);
-            this.label7.Name = StringTable.Get(1411);
+            this.label7.Name = StringTable.ReadString(1411);
             this.label7.Size = new System.Drawing.Size(151, 39);
             this.label7.TabIndex = 63;
-            this.label7.Text = StringTable.Get(1426);
+            this.label7.Text = StringTable.ReadString(1426);
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // button4
             // 
             this.button4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.button4.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button4.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.button4.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.button4.Location = new System.Drawing.Point(506, 450);
-            this.button4.Name = StringTable.Get(10607);
+            this.button4.Name = StringTable.ReadString(10607);
             this.button4.Size = new System.Drawing.Size(96, 25);
             this.button4.TabIndex = 86;
-            this.button4.Text = StringTable.Get(10646);
+            this.button4.Text = StringTable.ReadString(10646);
             this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.button4.Click += new System.EventHandler(this.OpenFileLocation_Click);
             // 
             // cmbBitrate
             // 
             this.cmbBitrate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbBitrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbBitrate.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmbBitrate.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbBitrate.FormattingEnabled = true;
             this.cmbBitrate.Location = new System.Drawing.Point(827, 450);
-            this.cmbBitrate.Name = StringTable.Get(10655);
+            this.cmbBitrate.Name = StringTable.ReadString(10655);
             this.cmbBitrate.Size = new System.Drawing.Size(191, 24);
             this.cmbBitrate.TabIndex = 85;
-            this.cmbBitrate.SelectedIndexChanged += new System.EventHandler(this.cmbBitrate_SelectedIndexChanged);
+            this.cmbBitrate.SelectedIndexChanged += new System.EventHandler(this.OnIdleHandler);
             // 
             // cmbModeSelection
             // 
             this.cmbModeSelection.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmbModeSelection.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmbModeSelection.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbModeSelection.FormattingEnabled = true;
             this.cmbModeSelection.Location = new System.Drawing.Point(112, 451);
-            this.cmbModeSelection.Name = StringTable.Get(10678);
+            this.cmbModeSelection.Name = StringTable.ReadString(10678);
             this.cmbModeSelection.Size = new System.Drawing.Size(288, 24);
             this.cmbModeSelection.TabIndex = 84;
             this.cmbModeSelection.SelectedIndexChanged += new System.EventHandler(this.cmbModeSelection_SelectedIndexChanged);
@@ -606,40 +607,40 @@ namespace FreeFLACToMP3Converter4dots
             // btnBrowseOutputDir
             // 
             this.btnBrowseOutputDir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnBrowseOutputDir.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnBrowseOutputDir.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnBrowseOutputDir.Image = Properties.Resources.folder;
             this.btnBrowseOutputDir.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnBrowseOutputDir.Location = new System.Drawing.Point(406, 450);
-            this.btnBrowseOutputDir.Name = StringTable.Get(10703);
+            this.btnBrowseOutputDir.Name = StringTable.ReadString(10703);
             this.btnBrowseOutputDir.Size = new System.Drawing.Size(96, 25);
             this.btnBrowseOutputDir.TabIndex = 8;
-            this.btnBrowseOutputDir.Text = StringTable.Get(10746);
+            this.btnBrowseOutputDir.Text = StringTable.ReadString(10746);
             this.btnBrowseOutputDir.UseVisualStyleBackColor = true;
-            this.btnBrowseOutputDir.Click += new System.EventHandler(this.btnBrowseOutputDir_Click);
+            this.btnBrowseOutputDir.Click += new System.EventHandler(this.RefreshFolderColumns);
             // 
             // lblOutputSelection
             // 
             this.lblOutputSelection.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblOutputSelection.AutoSize = true;
             this.lblOutputSelection.BackColor = System.Drawing.Color.Transparent;
-            this.lblOutputSelection.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblOutputSelection.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblOutputSelection.Location = new System.Drawing.Point(2, 453);
-            this.lblOutputSelection.Name = StringTable.Get(803);
+            this.lblOutputSelection.Name = StringTable.ReadString(803);
             this.lblOutputSelection.Size = new System.Drawing.Size(109, 16);
             this.lblOutputSelection.TabIndex = 6;
-            this.lblOutputSelection.Text = StringTable.Get(10759);
+            this.lblOutputSelection.Text = StringTable.ReadString(10759);
             // 
             // chkBoxSetDestinationFolder
             // 
             this.chkBoxSetDestinationFolder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.chkBoxSetDestinationFolder.AutoSize = true;
             this.chkBoxSetDestinationFolder.BackColor = System.Drawing.Color.Transparent;
-            this.chkBoxSetDestinationFolder.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chkBoxSetDestinationFolder.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.chkBoxSetDestinationFolder.Location = new System.Drawing.Point(704, 451);
-            this.chkBoxSetDestinationFolder.Name = StringTable.Get(10790);
+            this.chkBoxSetDestinationFolder.Name = StringTable.ReadString(10790);
             this.chkBoxSetDestinationFolder.Size = new System.Drawing.Size(117, 20);
             this.chkBoxSetDestinationFolder.TabIndex = 5;
-            this.chkBoxSetDestinationFolder.Text = StringTable.Get(10813);
+            this.chkBoxSetDestinationFolder.Text = StringTable.ReadString(10813);
             this.chkBoxSetDestinationFolder.UseVisualStyleBackColor = false;
             // 
             // dgFiles
@@ -659,7 +660,7 @@ namespace FreeFLACToMP3Converter4dots
             this.dgFiles.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(230)))), ((int)(((byte)(230)))));
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.White;
-            dataGridViewCellStyle2.Font = new System.Drawing.Font(StringTable.Get(10523), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.Font = new System.Drawing.Font(StringTable.ReadString(10523), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(52)))), ((int)(((byte)(89)))), ((int)(((byte)(152)))));
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -686,7 +687,7 @@ namespace FreeFLACToMP3Converter4dots
             this.dgFiles.ContextMenuStrip = this.contextMenuStrip1;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(233)))), ((int)(((byte)(233)))));
-            dataGridViewCellStyle3.Font = new System.Drawing.Font(StringTable.Get(10523), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle3.Font = new System.Drawing.Font(StringTable.ReadString(10523), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(223)))), ((int)(((byte)(250)))));
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.Black;
@@ -694,52 +695,52 @@ namespace FreeFLACToMP3Converter4dots
             this.dgFiles.DefaultCellStyle = dataGridViewCellStyle3;
             this.dgFiles.EnableHeadersVisualStyles = false;
             this.dgFiles.Location = new System.Drawing.Point(0, 104);
-            this.dgFiles.Name = StringTable.Get(10844);
+            this.dgFiles.Name = StringTable.ReadString(10844);
             this.dgFiles.ReadOnly = true;
             this.dgFiles.RowHeadersVisible = false;
             this.dgFiles.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgFiles.Size = new System.Drawing.Size(602, 331);
             this.dgFiles.TabIndex = 3;
-            this.dgFiles.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgFiles_CellContentClick);
-            this.dgFiles.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgFiles_CellContentDoubleClick);
-            this.dgFiles.CurrentCellChanged += new System.EventHandler(this.dgFiles_CurrentCellChanged);
+            this.dgFiles.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnDataGridLoad);
+            this.dgFiles.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.btnPlayerPlay_MouseClick);
+            this.dgFiles.CurrentCellChanged += new System.EventHandler(this.OnSelectionChanged);
             this.dgFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.dgFiles_DragDrop);
             this.dgFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.dgFiles_DragEnter);
-            this.dgFiles.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dgFiles_MouseDown);
+            this.dgFiles.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ShowStatusOnMouseDown);
             // 
             // Column2
             // 
-            this.Column2.DataPropertyName = StringTable.Get(7270);
+            this.Column2.DataPropertyName = StringTable.ReadString(7270);
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle4.NullValue = false;
             this.Column2.DefaultCellStyle = dataGridViewCellStyle4;
             this.Column2.Frozen = true;
-            this.Column2.HeaderText = StringTable.Get(9461);
-            this.Column2.Name = StringTable.Get(10859);
+            this.Column2.HeaderText = StringTable.ReadString(9461);
+            this.Column2.Name = StringTable.ReadString(10859);
             this.Column2.ReadOnly = true;
             this.Column2.Width = 49;
             // 
             // FilenameColumn
             // 
-            this.FilenameColumn.DataPropertyName = StringTable.Get(1731);
-            this.FilenameColumn.HeaderText = StringTable.Get(2167);
-            this.FilenameColumn.Name = StringTable.Get(10878);
+            this.FilenameColumn.DataPropertyName = StringTable.ReadString(1731);
+            this.FilenameColumn.HeaderText = StringTable.ReadString(2167);
+            this.FilenameColumn.Name = StringTable.ReadString(10878);
             this.FilenameColumn.ReadOnly = true;
             this.FilenameColumn.Width = 82;
             // 
             // StatusColumn
             // 
-            this.StatusColumn.DataPropertyName = StringTable.Get(7517);
-            this.StatusColumn.HeaderText = StringTable.Get(905);
-            this.StatusColumn.Name = StringTable.Get(7671);
+            this.StatusColumn.DataPropertyName = StringTable.ReadString(7517);
+            this.StatusColumn.HeaderText = StringTable.ReadString(905);
+            this.StatusColumn.Name = StringTable.ReadString(7671);
             this.StatusColumn.ReadOnly = true;
             this.StatusColumn.Width = 80;
             // 
             // progressColumn2
             // 
-            this.progressColumn2.DataPropertyName = StringTable.Get(7854);
-            this.progressColumn2.HeaderText = StringTable.Get(10893);
-            this.progressColumn2.Name = StringTable.Get(7571);
+            this.progressColumn2.DataPropertyName = StringTable.ReadString(7854);
+            this.progressColumn2.HeaderText = StringTable.ReadString(10893);
+            this.progressColumn2.Name = StringTable.ReadString(7571);
             this.progressColumn2.ReadOnly = true;
             this.progressColumn2.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.progressColumn2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -747,89 +748,89 @@ namespace FreeFLACToMP3Converter4dots
             // 
             // newColumn
             // 
-            this.newColumn.DataPropertyName = StringTable.Get(1765);
-            this.newColumn.HeaderText = StringTable.Get(9591);
-            this.newColumn.Name = StringTable.Get(10906);
+            this.newColumn.DataPropertyName = StringTable.ReadString(1765);
+            this.newColumn.HeaderText = StringTable.ReadString(9591);
+            this.newColumn.Name = StringTable.ReadString(10906);
             this.newColumn.ReadOnly = true;
             this.newColumn.Width = 70;
             // 
             // TrackColumn
             // 
-            this.TrackColumn.DataPropertyName = StringTable.Get(7466);
-            this.TrackColumn.HeaderText = StringTable.Get(10925);
-            this.TrackColumn.Name = StringTable.Get(10962);
+            this.TrackColumn.DataPropertyName = StringTable.ReadString(7466);
+            this.TrackColumn.HeaderText = StringTable.ReadString(10925);
+            this.TrackColumn.Name = StringTable.ReadString(10962);
             this.TrackColumn.ReadOnly = true;
             this.TrackColumn.Width = 141;
             // 
             // OriginalPathColumn
             // 
-            this.OriginalPathColumn.DataPropertyName = StringTable.Get(7449);
-            this.OriginalPathColumn.HeaderText = StringTable.Get(2844);
-            this.OriginalPathColumn.Name = StringTable.Get(10993);
+            this.OriginalPathColumn.DataPropertyName = StringTable.ReadString(7449);
+            this.OriginalPathColumn.HeaderText = StringTable.ReadString(2844);
+            this.OriginalPathColumn.Name = StringTable.ReadString(10993);
             this.OriginalPathColumn.ReadOnly = true;
             this.OriginalPathColumn.Width = 108;
             // 
             // SizeColumn
             // 
-            this.SizeColumn.DataPropertyName = StringTable.Get(7430);
-            this.SizeColumn.HeaderText = StringTable.Get(11014);
-            this.SizeColumn.Name = StringTable.Get(11031);
+            this.SizeColumn.DataPropertyName = StringTable.ReadString(7430);
+            this.SizeColumn.HeaderText = StringTable.ReadString(11014);
+            this.SizeColumn.Name = StringTable.ReadString(11031);
             this.SizeColumn.ReadOnly = true;
             this.SizeColumn.Width = 84;
             // 
             // DurationColumn
             // 
-            this.DurationColumn.DataPropertyName = StringTable.Get(9928);
-            this.DurationColumn.HeaderText = StringTable.Get(9939);
-            this.DurationColumn.Name = StringTable.Get(11054);
+            this.DurationColumn.DataPropertyName = StringTable.ReadString(9928);
+            this.DurationColumn.HeaderText = StringTable.ReadString(9939);
+            this.DurationColumn.Name = StringTable.ReadString(11054);
             this.DurationColumn.ReadOnly = true;
             this.DurationColumn.Width = 86;
             // 
             // newLengthColumn
             // 
-            this.newLengthColumn.DataPropertyName = StringTable.Get(7169);
-            this.newLengthColumn.HeaderText = StringTable.Get(9710);
-            this.newLengthColumn.Name = StringTable.Get(11069);
+            this.newLengthColumn.DataPropertyName = StringTable.ReadString(7169);
+            this.newLengthColumn.HeaderText = StringTable.ReadString(9710);
+            this.newLengthColumn.Name = StringTable.ReadString(11069);
             this.newLengthColumn.ReadOnly = true;
             this.newLengthColumn.Width = 68;
             // 
             // BitRateColumn
             // 
-            this.BitRateColumn.DataPropertyName = StringTable.Get(7772);
-            this.BitRateColumn.HeaderText = StringTable.Get(9778);
-            this.BitRateColumn.Name = StringTable.Get(7594);
+            this.BitRateColumn.DataPropertyName = StringTable.ReadString(7772);
+            this.BitRateColumn.HeaderText = StringTable.ReadString(9778);
+            this.BitRateColumn.Name = StringTable.ReadString(7594);
             this.BitRateColumn.ReadOnly = true;
             this.BitRateColumn.Width = 85;
             // 
             // Mode
             // 
-            this.Mode.DataPropertyName = StringTable.Get(1742);
-            this.Mode.HeaderText = StringTable.Get(9852);
-            this.Mode.Name = StringTable.Get(11090);
+            this.Mode.DataPropertyName = StringTable.ReadString(1742);
+            this.Mode.HeaderText = StringTable.ReadString(9852);
+            this.Mode.Name = StringTable.ReadString(11090);
             this.Mode.ReadOnly = true;
             this.Mode.Width = 94;
             // 
             // SampleRateColumn
             // 
-            this.SampleRateColumn.DataPropertyName = StringTable.Get(7243);
-            this.SampleRateColumn.HeaderText = StringTable.Get(2302);
-            this.SampleRateColumn.Name = StringTable.Get(11117);
+            this.SampleRateColumn.DataPropertyName = StringTable.ReadString(7243);
+            this.SampleRateColumn.HeaderText = StringTable.ReadString(2302);
+            this.SampleRateColumn.Name = StringTable.ReadString(11117);
             this.SampleRateColumn.ReadOnly = true;
             this.SampleRateColumn.Width = 110;
             // 
             // ChannelColumn
             // 
-            this.ChannelColumn.DataPropertyName = StringTable.Get(7197);
-            this.ChannelColumn.HeaderText = StringTable.Get(10064);
-            this.ChannelColumn.Name = StringTable.Get(11148);
+            this.ChannelColumn.DataPropertyName = StringTable.ReadString(7197);
+            this.ChannelColumn.HeaderText = StringTable.ReadString(10064);
+            this.ChannelColumn.Name = StringTable.ReadString(11148);
             this.ChannelColumn.ReadOnly = true;
             this.ChannelColumn.Width = 108;
             // 
             // GenreColumn
             // 
-            this.GenreColumn.DataPropertyName = StringTable.Get(1684);
-            this.GenreColumn.HeaderText = StringTable.Get(10144);
-            this.GenreColumn.Name = StringTable.Get(8960);
+            this.GenreColumn.DataPropertyName = StringTable.ReadString(1684);
+            this.GenreColumn.HeaderText = StringTable.ReadString(10144);
+            this.GenreColumn.Name = StringTable.ReadString(8960);
             this.GenreColumn.ReadOnly = true;
             this.GenreColumn.Visible = false;
             this.GenreColumn.Width = 139;
@@ -841,41 +842,41 @@ namespace FreeFLACToMP3Converter4dots
             this.addFolderToolStripMenuItem,
             this.playToolStripMenuItem,
             this.playSelectedToolStripMenuItem});
-            this.contextMenuStrip1.Name = StringTable.Get(11171);
+            this.contextMenuStrip1.Name = StringTable.ReadString(11171);
             this.contextMenuStrip1.Size = new System.Drawing.Size(192, 92);
-            this.contextMenuStrip1.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStrip1_Opening);
+            this.contextMenuStrip1.Opening += new System.ComponentModel.CancelEventHandler(this.OnExportLogClick);
             // 
             // addFilesToolStripMenuItem
             // 
             this.addFilesToolStripMenuItem.Image = Properties.Resources.folder;
-            this.addFilesToolStripMenuItem.Name = StringTable.Get(11188);
+            this.addFilesToolStripMenuItem.Name = StringTable.ReadString(11188);
             this.addFilesToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
-            this.addFilesToolStripMenuItem.Text = StringTable.Get(11245);
-            this.addFilesToolStripMenuItem.Click += new System.EventHandler(this.addFilesToolStripMenuItem_Click);
+            this.addFilesToolStripMenuItem.Text = StringTable.ReadString(11245);
+            this.addFilesToolStripMenuItem.Click += new System.EventHandler(this.OnAddFilesClick);
             // 
             // addFolderToolStripMenuItem
             // 
             this.addFolderToolStripMenuItem.Image = Properties.Resources.folder;
-            this.addFolderToolStripMenuItem.Name = StringTable.Get(11272);
+            this.addFolderToolStripMenuItem.Name = StringTable.ReadString(11272);
             this.addFolderToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
-            this.addFolderToolStripMenuItem.Text = StringTable.Get(11347);
-            this.addFolderToolStripMenuItem.Click += new System.EventHandler(this.addFolderToolStripMenuItem_Click);
+            this.addFolderToolStripMenuItem.Text = StringTable.ReadString(11347);
+            this.addFolderToolStripMenuItem.Click += new System.EventHandler(this.OnAddFolderClick);
             // 
             // playToolStripMenuItem
             // 
             this.playToolStripMenuItem.Image = Properties.Resources.media_play;
-            this.playToolStripMenuItem.Name = StringTable.Get(11394);
+            this.playToolStripMenuItem.Name = StringTable.ReadString(11394);
             this.playToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
-            this.playToolStripMenuItem.Text = StringTable.Get(11455);
-            this.playToolStripMenuItem.Click += new System.EventHandler(this.playSelectedToolStripMenuItem_Click);
+            this.playToolStripMenuItem.Text = StringTable.ReadString(11455);
+            this.playToolStripMenuItem.Click += new System.EventHandler(this.btnPlayerPlay_MouseClick);
             // 
             // playSelectedToolStripMenuItem
             // 
             this.playSelectedToolStripMenuItem.Image = Properties.Resources.media_play_green;
-            this.playSelectedToolStripMenuItem.Name = StringTable.Get(11486);
+            this.playSelectedToolStripMenuItem.Name = StringTable.ReadString(11486);
             this.playSelectedToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
-            this.playSelectedToolStripMenuItem.Text = StringTable.Get(11555);
-            this.playSelectedToolStripMenuItem.Click += new System.EventHandler(this.playSelectedToolStripMenuItem_Click_1);
+            this.playSelectedToolStripMenuItem.Text = StringTable.ReadString(11555);
+            this.playSelectedToolStripMenuItem.Click += new System.EventHandler(this.btnPlayerPlay_MouseClick);
             // 
             // toolStrip1
             // 
@@ -889,10 +890,10 @@ namespace FreeFLACToMP3Converter4dots
             this.TBrowse,
             this.toolStripBtnPlay});
             this.toolStrip1.Location = new System.Drawing.Point(0, 24);
-            this.toolStrip1.Name = StringTable.Get(11594);
+            this.toolStrip1.Name = StringTable.ReadString(11594);
             this.toolStrip1.Size = new System.Drawing.Size(1030, 53);
             this.toolStrip1.TabIndex = 0;
-            this.toolStrip1.Text = StringTable.Get(11607);
+            this.toolStrip1.Text = StringTable.ReadString(11607);
             // 
             // toolStripBtnAdd
             // 
@@ -900,11 +901,11 @@ namespace FreeFLACToMP3Converter4dots
             this.toolStripBtnAdd.Image = Properties.Resources.add1;
             this.toolStripBtnAdd.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripBtnAdd.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripBtnAdd.Name = StringTable.Get(11628);
+            this.toolStripBtnAdd.Name = StringTable.ReadString(11628);
             this.toolStripBtnAdd.Size = new System.Drawing.Size(67, 50);
-            this.toolStripBtnAdd.Text = StringTable.Get(11649);
+            this.toolStripBtnAdd.Text = StringTable.ReadString(11649);
             this.toolStripBtnAdd.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.toolStripBtnAdd.Click += new System.EventHandler(this.toolStripBtnAdd_Click);
+            this.toolStripBtnAdd.Click += new System.EventHandler(this.OnAddFilesClick);
             // 
             // toolStripBtnRemove
             // 
@@ -912,11 +913,11 @@ namespace FreeFLACToMP3Converter4dots
             this.toolStripBtnRemove.Image = Properties.Resources.delete1;
             this.toolStripBtnRemove.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripBtnRemove.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripBtnRemove.Name = StringTable.Get(11672);
+            this.toolStripBtnRemove.Name = StringTable.ReadString(11672);
             this.toolStripBtnRemove.Size = new System.Drawing.Size(91, 50);
-            this.toolStripBtnRemove.Text = StringTable.Get(11691);
+            this.toolStripBtnRemove.Text = StringTable.ReadString(11691);
             this.toolStripBtnRemove.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.toolStripBtnRemove.Click += new System.EventHandler(this.toolStripBtnRemove_Click);
+            this.toolStripBtnRemove.Click += new System.EventHandler(this.RemoveSelectedRows);
             // 
             // toolStripAddFolder
             // 
@@ -924,11 +925,11 @@ namespace FreeFLACToMP3Converter4dots
             this.toolStripAddFolder.Image = Properties.Resources.folder_add1;
             this.toolStripAddFolder.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripAddFolder.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripAddFolder.Name = StringTable.Get(11720);
+            this.toolStripAddFolder.Name = StringTable.ReadString(11720);
             this.toolStripAddFolder.Size = new System.Drawing.Size(91, 50);
-            this.toolStripAddFolder.Text = StringTable.Get(11745);
+            this.toolStripAddFolder.Text = StringTable.ReadString(11745);
             this.toolStripAddFolder.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.toolStripAddFolder.Click += new System.EventHandler(this.toolStripAddFolder_Click);
+            this.toolStripAddFolder.Click += new System.EventHandler(this.OnAddFolderClick);
             // 
             // toolStripBtnClear
             // 
@@ -936,15 +937,15 @@ namespace FreeFLACToMP3Converter4dots
             this.toolStripBtnClear.Image = Properties.Resources.brush21;
             this.toolStripBtnClear.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripBtnClear.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripBtnClear.Name = StringTable.Get(11766);
+            this.toolStripBtnClear.Name = StringTable.ReadString(11766);
             this.toolStripBtnClear.Size = new System.Drawing.Size(91, 50);
-            this.toolStripBtnClear.Text = StringTable.Get(11783);
+            this.toolStripBtnClear.Text = StringTable.ReadString(11783);
             this.toolStripBtnClear.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.toolStripBtnClear.Click += new System.EventHandler(this.toolStripButton2_Click);
             // 
             // toolStripSeperator1
             // 
-            this.toolStripSeperator1.Name = StringTable.Get(11794);
+            this.toolStripSeperator1.Name = StringTable.ReadString(11794);
             this.toolStripSeperator1.Size = new System.Drawing.Size(6, 53);
             // 
             // TBrowse
@@ -953,9 +954,9 @@ namespace FreeFLACToMP3Converter4dots
             this.TBrowse.Image = Properties.Resources._belbenex_audio_converter_24;
             this.TBrowse.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.TBrowse.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.TBrowse.Name = StringTable.Get(11833);
+            this.TBrowse.Name = StringTable.ReadString(11833);
             this.TBrowse.Size = new System.Drawing.Size(101, 50);
-            this.TBrowse.Text = StringTable.Get(7793);
+            this.TBrowse.Text = StringTable.ReadString(7793);
             this.TBrowse.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.TBrowse.Click += new System.EventHandler(this.TBrowse_Click);
             // 
@@ -966,11 +967,11 @@ namespace FreeFLACToMP3Converter4dots
             this.toolStripBtnPlay.Image = Properties.Resources.media_stop;
             this.toolStripBtnPlay.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripBtnPlay.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripBtnPlay.Name = StringTable.Get(11854);
+            this.toolStripBtnPlay.Name = StringTable.ReadString(11854);
             this.toolStripBtnPlay.Size = new System.Drawing.Size(101, 50);
-            this.toolStripBtnPlay.Text = StringTable.Get(11889);
+            this.toolStripBtnPlay.Text = StringTable.ReadString(11889);
             this.toolStripBtnPlay.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.toolStripBtnPlay.Click += new System.EventHandler(this.toolStripBtnPlay_Click);
+            this.toolStripBtnPlay.Click += new System.EventHandler(this.OnStopConversion);
             // 
             // menuStrip1
             // 
@@ -979,10 +980,10 @@ namespace FreeFLACToMP3Converter4dots
             this.viewToolStripMenuItem,
             this.helpToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
-            this.menuStrip1.Name = StringTable.Get(11920);
+            this.menuStrip1.Name = StringTable.ReadString(11920);
             this.menuStrip1.Size = new System.Drawing.Size(1030, 24);
             this.menuStrip1.TabIndex = 4;
-            this.menuStrip1.Text = StringTable.Get(11933);
+            this.menuStrip1.Text = StringTable.ReadString(11933);
             // 
             // fileToolStripMenuItem
             // 
@@ -990,16 +991,16 @@ namespace FreeFLACToMP3Converter4dots
             this.addFilesToolStripMenuItem1,
             this.fileSubMenuToolStripMenuItem,
             this.exitToolStripMenuItem});
-            this.fileToolStripMenuItem.Name = StringTable.Get(11954);
+            this.fileToolStripMenuItem.Name = StringTable.ReadString(11954);
             this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
-            this.fileToolStripMenuItem.Text = StringTable.Get(11997);
+            this.fileToolStripMenuItem.Text = StringTable.ReadString(11997);
             // 
             // addFilesToolStripMenuItem1
             // 
-            this.addFilesToolStripMenuItem1.Name = StringTable.Get(12008);
+            this.addFilesToolStripMenuItem1.Name = StringTable.ReadString(12008);
             this.addFilesToolStripMenuItem1.Size = new System.Drawing.Size(163, 22);
-            this.addFilesToolStripMenuItem1.Text = StringTable.Get(12071);
-            this.addFilesToolStripMenuItem1.Click += new System.EventHandler(this.addFilesToolStripMenuItem1_Click);
+            this.addFilesToolStripMenuItem1.Text = StringTable.ReadString(12071);
+            this.addFilesToolStripMenuItem1.Click += new System.EventHandler(this.OnAddFilesClick);
             // 
             // fileSubMenuToolStripMenuItem
             // 
@@ -1010,65 +1011,65 @@ namespace FreeFLACToMP3Converter4dots
             this.fileSubItem4ToolStripMenuItem,
             this.fileSubItem5ToolStripMenuItem,
             this.fileSubItem6ToolStripMenuItem});
-            this.fileSubMenuToolStripMenuItem.Name = StringTable.Get(12106);
+            this.fileSubMenuToolStripMenuItem.Name = StringTable.ReadString(12106);
             this.fileSubMenuToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
-            this.fileSubMenuToolStripMenuItem.Text = StringTable.Get(12141);
+            this.fileSubMenuToolStripMenuItem.Text = StringTable.ReadString(12141);
             // 
             // fileSubItem1ToolStripMenuItem
             // 
-            this.fileSubItem1ToolStripMenuItem.Name = StringTable.Get(12174);
+            this.fileSubItem1ToolStripMenuItem.Name = StringTable.ReadString(12174);
             this.fileSubItem1ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem1ToolStripMenuItem.Text = StringTable.Get(12225);
-            this.fileSubItem1ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            this.fileSubItem1ToolStripMenuItem.Text = StringTable.ReadString(12225);
+            this.fileSubItem1ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
             // fileSubItem2ToolStripMenuItem
             // 
-            this.fileSubItem2ToolStripMenuItem.Name = StringTable.Get(12244);
+            this.fileSubItem2ToolStripMenuItem.Name = StringTable.ReadString(12244);
             this.fileSubItem2ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem2ToolStripMenuItem.Text = StringTable.Get(12287);
-            this.fileSubItem2ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            this.fileSubItem2ToolStripMenuItem.Text = StringTable.ReadString(12287);
+            this.fileSubItem2ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
             // fileSubItem3ToolStripMenuItem
             // 
-            this.fileSubItem3ToolStripMenuItem.Name = StringTable.Get(12296);
+            this.fileSubItem3ToolStripMenuItem.Name = StringTable.ReadString(12296);
             this.fileSubItem3ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem3ToolStripMenuItem.Text = StringTable.Get(12353);
-            this.fileSubItem3ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            this.fileSubItem3ToolStripMenuItem.Text = StringTable.ReadString(12353);
+            this.fileSubItem3ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
             // fileSubItem4ToolStripMenuItem
             // 
-            this.fileSubItem4ToolStripMenuItem.Name = StringTable.Get(12378);
+            this.fileSubItem4ToolStripMenuItem.Name = StringTable.ReadString(12378);
             this.fileSubItem4ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem4ToolStripMenuItem.Text = StringTable.Get(12425);
-            this.fileSubItem4ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            this.fileSubItem4ToolStripMenuItem.Text = StringTable.ReadString(12425);
+            this.fileSubItem4ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
             // fileSubItem5ToolStripMenuItem
             // 
-            this.fileSubItem5ToolStripMenuItem.Name = StringTable.Get(12438);
+            this.fileSubItem5ToolStripMenuItem.Name = StringTable.ReadString(12438);
             this.fileSubItem5ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem5ToolStripMenuItem.Text = StringTable.Get(12495);
-            this.fileSubItem5ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            this.fileSubItem5ToolStripMenuItem.Text = StringTable.ReadString(12495);
+            this.fileSubItem5ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
             // fileSubItem6ToolStripMenuItem
             // 
-            this.fileSubItem6ToolStripMenuItem.Name = StringTable.Get(12520);
+            this.fileSubItem6ToolStripMenuItem.Name = StringTable.ReadString(12520);
             this.fileSubItem6ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem6ToolStripMenuItem.Text = StringTable.Get(12563);
-            this.fileSubItem6ToolStripMenuItem.Click += new System.EventHandler(this.fileSubItemToolStripMenuItem_Click);
+            this.fileSubItem6ToolStripMenuItem.Text = StringTable.ReadString(12563);
+            this.fileSubItem6ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
             this.exitToolStripMenuItem.Image = Properties.Resources.exit;
-            this.exitToolStripMenuItem.Name = StringTable.Get(12572);
+            this.exitToolStripMenuItem.Name = StringTable.ReadString(12572);
             this.exitToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
-            this.exitToolStripMenuItem.Text = StringTable.Get(12615);
-            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            this.exitToolStripMenuItem.Text = StringTable.ReadString(12615);
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.ExitApplication);
             // 
             // viewToolStripMenuItem
             // 
-            this.viewToolStripMenuItem.Name = StringTable.Get(12626);
+            this.viewToolStripMenuItem.Name = StringTable.ReadString(12626);
             this.viewToolStripMenuItem.Size = new System.Drawing.Size(167, 20);
-            this.viewToolStripMenuItem.Text = StringTable.Get(12649);
+            this.viewToolStripMenuItem.Text = StringTable.ReadString(12649);
             // 
             // helpToolStripMenuItem
             // 
@@ -1078,54 +1079,54 @@ namespace FreeFLACToMP3Converter4dots
             this.followUsOnTwitterToolStripMenuItem,
             this.checkForUpdatesOnlineToolStripMenuItem,
             this.aboutToolStripMenuItem});
-            this.helpToolStripMenuItem.Name = StringTable.Get(12704);
+            this.helpToolStripMenuItem.Name = StringTable.ReadString(12704);
             this.helpToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
-            this.helpToolStripMenuItem.Text = StringTable.Get(12747);
+            this.helpToolStripMenuItem.Text = StringTable.ReadString(12747);
             // 
             // helpToolStripMenuItem1
             // 
             this.helpToolStripMenuItem1.Image = Properties.Resources.help2;
-            this.helpToolStripMenuItem1.Name = StringTable.Get(12758);
+            this.helpToolStripMenuItem1.Name = StringTable.ReadString(12758);
             this.helpToolStripMenuItem1.ShortcutKeys = System.Windows.Forms.Keys.F1;
             this.helpToolStripMenuItem1.Size = new System.Drawing.Size(230, 22);
-            this.helpToolStripMenuItem1.Text = StringTable.Get(12823);
-            this.helpToolStripMenuItem1.Click += new System.EventHandler(this.helpToolStripMenuItem_Click);
+            this.helpToolStripMenuItem1.Text = StringTable.ReadString(12823);
+            this.helpToolStripMenuItem1.Click += new System.EventHandler(this.HelpMenuItem_Click);
             // 
             // onlineWebsiteToolStripMenuItem
             // 
             this.onlineWebsiteToolStripMenuItem.Image = Properties.Resources.earth;
-            this.onlineWebsiteToolStripMenuItem.Name = StringTable.Get(12866);
+            this.onlineWebsiteToolStripMenuItem.Name = StringTable.ReadString(12866);
             this.onlineWebsiteToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
-            this.onlineWebsiteToolStripMenuItem.Text = StringTable.Get(12951);
-            this.onlineWebsiteToolStripMenuItem.Click += new System.EventHandler(this.onlineWebsiteToolStripMenuItem_Click);
+            this.onlineWebsiteToolStripMenuItem.Text = StringTable.ReadString(12951);
+            this.onlineWebsiteToolStripMenuItem.Click += new System.EventHandler(this.OnIdleHandler);
             // 
             // followUsOnTwitterToolStripMenuItem
             // 
             this.followUsOnTwitterToolStripMenuItem.Image = Properties.Resources.social_twitter_box_white_icon_24;
-            this.followUsOnTwitterToolStripMenuItem.Name = StringTable.Get(13010);
+            this.followUsOnTwitterToolStripMenuItem.Name = StringTable.ReadString(13010);
             this.followUsOnTwitterToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
-            this.followUsOnTwitterToolStripMenuItem.Text = StringTable.Get(13079);
-            this.followUsOnTwitterToolStripMenuItem.Click += new System.EventHandler(this.followUsOnTwitterToolStripMenuItem_Click);
+            this.followUsOnTwitterToolStripMenuItem.Text = StringTable.ReadString(13079);
+            this.followUsOnTwitterToolStripMenuItem.Click += new System.EventHandler(this.OnIdleHandler);
             // 
             // checkForUpdatesOnlineToolStripMenuItem
             // 
-            this.checkForUpdatesOnlineToolStripMenuItem.Name = StringTable.Get(13120);
+            this.checkForUpdatesOnlineToolStripMenuItem.Name = StringTable.ReadString(13120);
             this.checkForUpdatesOnlineToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
-            this.checkForUpdatesOnlineToolStripMenuItem.Text = StringTable.Get(13191);
-            this.checkForUpdatesOnlineToolStripMenuItem.Click += new System.EventHandler(this.checkForUpdatesOnlineToolStripMenuItem_Click);
+            this.checkForUpdatesOnlineToolStripMenuItem.Text = StringTable.ReadString(13191);
+            this.checkForUpdatesOnlineToolStripMenuItem.Click += new System.EventHandler(this.ExtraMenuItem_Click);
             // 
             // aboutToolStripMenuItem
             // 
-            this.aboutToolStripMenuItem.Name = StringTable.Get(13234);
+            this.aboutToolStripMenuItem.Name = StringTable.ReadString(13234);
             this.aboutToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
-            this.aboutToolStripMenuItem.Text = StringTable.Get(13279);
-            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
+            this.aboutToolStripMenuItem.Text = StringTable.ReadString(13279);
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.ShowAboutDialog);
             // 
             // ProgressColumn1
             // 
-            this.ProgressColumn1.DataPropertyName = StringTable.Get(13292);
-            this.ProgressColumn1.HeaderText = StringTable.Get(10893);
-            this.ProgressColumn1.Name = StringTable.Get(13313);
+            this.ProgressColumn1.DataPropertyName = StringTable.ReadString(13292);
+            this.ProgressColumn1.HeaderText = StringTable.ReadString(10893);
+            this.ProgressColumn1.Name = StringTable.ReadString(13313);
             this.ProgressColumn1.ReadOnly = true;
             this.ProgressColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ProgressColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -1134,34 +1135,34 @@ namespace FreeFLACToMP3Converter4dots
             // button3
             // 
             this.button3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.button3.Font = new System.Drawing.Font(StringTable.Get(10523), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button3.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.button3.FormattingEnabled = true;
             this.button3.Location = new System.Drawing.Point(76, 41);
-            this.button3.Name = StringTable.Get(13368);
+            this.button3.Name = StringTable.ReadString(13368);
             this.button3.Size = new System.Drawing.Size(239, 23);
             this.button3.TabIndex = 91;
-            this.button3.SelectedIndexChanged += new System.EventHandler(this.button3_SelectedIndexChanged);
+            this.button3.SelectedIndexChanged += new System.EventHandler(this.OnIdleHandler);
             // 
             // label18
             // 
             this.label18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label18.AutoSize = true;
             this.label18.BackColor = System.Drawing.Color.Transparent;
-            this.label18.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label18.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label18.Location = new System.Drawing.Point(9, 83);
-            this.label18.Name = StringTable.Get(13387);
+            this.label18.Name = StringTable.ReadString(13387);
             this.label18.Size = new System.Drawing.Size(61, 16);
             this.label18.TabIndex = 92;
-            this.label18.Text = StringTable.Get(13400);
-            this.label18.Click += new System.EventHandler(this.label18_Click);
+            this.label18.Text = StringTable.ReadString(13400);
+            this.label18.Click += new System.EventHandler(this.OnUnusedClick);
             // 
             // comboBox1
             // 
             this.comboBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.comboBox1.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.comboBox1.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.comboBox1.FormattingEnabled = true;
             this.comboBox1.Location = new System.Drawing.Point(76, 83);
-            this.comboBox1.Name = StringTable.Get(13419);
+            this.comboBox1.Name = StringTable.ReadString(13419);
             this.comboBox1.Size = new System.Drawing.Size(239, 24);
             this.comboBox1.TabIndex = 93;
             // 
@@ -1174,27 +1175,27 @@ namespace FreeFLACToMP3Converter4dots
             this.groupBox2.Controls.Add(this.label18);
             this.groupBox2.Controls.Add(this.button3);
             this.groupBox2.Controls.Add(this.lblFormats);
-            this.groupBox2.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox2.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox2.Location = new System.Drawing.Point(608, 104);
-            this.groupBox2.Name = StringTable.Get(13440);
+            this.groupBox2.Name = StringTable.ReadString(13440);
             this.groupBox2.Size = new System.Drawing.Size(415, 225);
             this.groupBox2.TabIndex = 95;
             this.groupBox2.TabStop = false;
-            this.groupBox2.Text = StringTable.Get(13459);
+            this.groupBox2.Text = StringTable.ReadString(13459);
             // 
             // button1
             // 
             this.button1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.button1.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button1.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.button1.Image = Properties.Resources.preferences;
             this.button1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.button1.Location = new System.Drawing.Point(318, 82);
-            this.button1.Name = StringTable.Get(13472);
+            this.button1.Name = StringTable.ReadString(13472);
             this.button1.Size = new System.Drawing.Size(96, 25);
             this.button1.TabIndex = 95;
-            this.button1.Text = StringTable.Get(13501);
+            this.button1.Text = StringTable.ReadString(13501);
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button1.Click += new System.EventHandler(this.OnIdleHandler);
             // 
             // worker
             // 
@@ -1209,12 +1210,12 @@ namespace FreeFLACToMP3Converter4dots
             this.lblDestFolder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDestFolder.AutoSize = true;
             this.lblDestFolder.BackColor = System.Drawing.Color.Transparent;
-            this.lblDestFolder.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDestFolder.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDestFolder.Location = new System.Drawing.Point(711, 480);
-            this.lblDestFolder.Name = StringTable.Get(13510);
+            this.lblDestFolder.Name = StringTable.ReadString(13510);
             this.lblDestFolder.Size = new System.Drawing.Size(99, 16);
             this.lblDestFolder.TabIndex = 96;
-            this.lblDestFolder.Text = StringTable.Get(13547);
+            this.lblDestFolder.Text = StringTable.ReadString(13547);
             this.lblDestFolder.Visible = false;
             // 
             // lblMt
@@ -1222,18 +1223,18 @@ namespace FreeFLACToMP3Converter4dots
             this.lblMt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMt.AutoSize = true;
             this.lblMt.BackColor = System.Drawing.Color.Transparent;
-            this.lblMt.Font = new System.Drawing.Font(StringTable.Get(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMt.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblMt.Location = new System.Drawing.Point(824, 480);
-            this.lblMt.Name = StringTable.Get(13576);
+            this.lblMt.Name = StringTable.ReadString(13576);
             this.lblMt.Size = new System.Drawing.Size(17, 16);
             this.lblMt.TabIndex = 97;
-            this.lblMt.Text = StringTable.Get(13605);
+            this.lblMt.Text = StringTable.ReadString(13605);
             this.lblMt.Visible = false;
             // 
             // t_slider
             // 
             this.t_slider.Interval = 1000;
-            this.t_slider.Tick += new System.EventHandler(this.t_slider_Tick);
+            this.t_slider.Tick += new System.EventHandler(this.OnPlaybackTick);
             // 
             // frmMain
             // 
@@ -1256,12 +1257,12 @@ namespace FreeFLACToMP3Converter4dots
             this.Controls.Add(this.toolStrip1);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
-            this.Name = StringTable.Get(13612);
+            this.Name = StringTable.ReadString(13612);
             this.ShowInTaskbar = true;
-            this.Text = StringTable.Get(13612);
+            this.Text = StringTable.ReadString(13612);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmMain_FormClosed);
-            this.Load += new System.EventHandler(this.frmMain_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.OnFormClosed);
+            this.Load += new System.EventHandler(this.frmMainLoad);
             ((System.ComponentModel.ISupportInitialize)(this.pCounter)).EndInit();
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();

@@ -1,0 +1,33 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using FreeFLACToMP3Converter4dots;
+using Xunit;
+using static Tests.FormHost;
+
+namespace Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void Load_FillsTheListsAndMenusAndWritesTheDataFolder()
+        {
+            using (frmMain form = Open())
+            {
+                ComboBox output = Get<ComboBox>(form, "cmbModeSelection");
+                Assert.Equal("#3636", output.Items[0]);
+                Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.MyMusic), output.SelectedItem);
+                Assert.Equal(8, Get<ComboBox>(form, "cmbBitrate").Items.Count);
+                Assert.Equal(11, Get<ComboBox>(form, "button3").Items.Count);
+                Assert.Equal(9, Get<ToolStripMenuItem>(form, "viewToolStripMenuItem").DropDownItems.Count);
+                for (int i = 1; i <= 6; i++)
+                    Assert.Equal(i == 3, Get<ToolStripMenuItem>(form, "fileSubItem" + i + "ToolStripMenuItem").Checked);
+
+                DataTable masks = new DataTable();
+                masks.ReadXml(DataFolder + "\\conf\\MaskLists.dat");
+                Assert.Equal(5, masks.Rows.Count);
+            }
+        }
+    }
+}
