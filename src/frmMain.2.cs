@@ -130,22 +130,9 @@ namespace FreeFLACToMP3Converter4dots
                     // "Video: " anywhere. The codec name runs up to the next space, so "Video:
                     // mjpeg (...)" gives "mjpeg".
                     int startVideoCodec = infoResult.IndexOf("Video: ");
-                    int endVideoCodec = infoResult.IndexOf(" ", startVideoCodec);
+                    int endVideoCodec = infoResult.IndexOf(" ", startVideoCodec + "Video: ".Length);
                     result += TranslateHelper.Translate("Video format (commercial)") + "\t" + infoResult.Substring(startVideoCodec + "Video: ".Length, endVideoCodec - startVideoCodec - "Video: ".Length) + "</table>";
                     captureLine = false;
-                }
-                else if (line.StartsWith("    Stream #1"))
-                {
-                    captureLine = false;
-                    int firstPos = line.IndexOf(": ");
-                    // The en-US culture makes "." the decimal separator whatever the user's locale
-                    // is. For example, 1411200 gives 1,411 kbps (divided by 1000) and 1,378 kibps
-                    // (divided by 1024).
-                    decimal audioBitrate = decimal.Parse(line.Substring(firstPos + 1), new System.Globalization.CultureInfo("en-US"));
-                    decimal bitrateKB = audioBitrate / 1024;
-                    decimal bitrateKBIS = audioBitrate / 1000;
-                    result += TranslateHelper.Translate("Audio bitrate in kbps") + "\t" + bitrateKBIS.ToString("n0") + "</tr>";
-                    result += TranslateHelper.Translate("Audio bitrate in kibps") + "\t" + bitrateKB.ToString("n0") + "</tr>";
                 }
                 else if (line.StartsWith("    Stream #3"))
                 {
@@ -182,7 +169,7 @@ namespace FreeFLACToMP3Converter4dots
                     // report and reads up to the next space, so "Audio: flac, 44100 Hz" gives
                     // "flac,".
                     int startAudioCodec = infoResult.IndexOf("Audio: ");
-                    int endAudioCodec = infoResult.IndexOf(" ", startAudioCodec);
+                    int endAudioCodec = infoResult.IndexOf(" ", startAudioCodec + "Audio: ".Length);
                     result += TranslateHelper.Translate("Audio format (commercial)") + "\t" + infoResult.Substring(startAudioCodec + "Audio: ".Length, endAudioCodec - startAudioCodec - "Audio: ".Length) + "</table>";
                 }
                 else if (audioStreamFound && line.StartsWith("    Stream #11"))
@@ -210,7 +197,7 @@ namespace FreeFLACToMP3Converter4dots
                     result += TranslateHelper.Translate("Channels") + "\t" + line.Substring(firstPos + 1) + "</tr>";
                     // The text must match exactly for the ".6" layout. Every other value falls
                     // back to ".5".
-                    if (line.Substring(firstPos + 1) == ("Disabled"))
+                    if (line.Substring(firstPos + 1).Trim() == ("Disabled"))
                     {
                         retMediaInfo.Channels = ".6 (with Subwoofer)";
 
@@ -238,13 +225,27 @@ namespace FreeFLACToMP3Converter4dots
                     int firstPos = line.IndexOf(": ");
                     // Only the exact text "0" counts as no cover. Any other value reports that a
                     // cover is loaded.
-                    result += TranslateHelper.Translate("Width") + "\t" + ((line.Substring(firstPos + 1) == "0") ? TranslateHelper.Translate("No cover loaded") : TranslateHelper.Translate("Cover loaded")) + "</tr>";
+                    result += TranslateHelper.Translate("Width") + "\t" + ((line.Substring(firstPos + 1).Trim() == "0") ? TranslateHelper.Translate("No cover loaded") : TranslateHelper.Translate("Cover loaded")) + "</tr>";
                 }
                 else if (line.StartsWith("    Stream #10"))
                 {
                     captureLine = false;
                     int firstPos = line.IndexOf(": ");
                     result += TranslateHelper.Translate("Directstream video format") + "\t" + line.Substring(firstPos + 1) + "</tr>";
+                }
+                else if (line.StartsWith("    Stream #1"))
+                {
+                    // Tested after "#10" to "#13", which begin with the same text.
+                    captureLine = false;
+                    int firstPos = line.IndexOf(": ");
+                    // The en-US culture makes "." the decimal separator whatever the user's locale
+                    // is. For example, 1411200 gives 1,411 kbps (divided by 1000) and 1,378 kibps
+                    // (divided by 1024).
+                    decimal audioBitrate = decimal.Parse(line.Substring(firstPos + 1), new System.Globalization.CultureInfo("en-US"));
+                    decimal bitrateKB = audioBitrate / 1024;
+                    decimal bitrateKBIS = audioBitrate / 1000;
+                    result += TranslateHelper.Translate("Audio bitrate in kbps") + "\t" + bitrateKBIS.ToString("n0") + "</tr>";
+                    result += TranslateHelper.Translate("Audio bitrate in kibps") + "\t" + bitrateKB.ToString("n0") + "</tr>";
                 }
 
                 // Lines reach this point unchanged only after an Output line has set capture and
