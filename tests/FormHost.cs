@@ -50,10 +50,9 @@ namespace Tests
 
         public static object Call(object owner, string name, params object[] args)
         {
-            Type type = owner as Type ?? owner.GetType();
             try
             {
-                return type.GetMethod(name, All).Invoke(owner is Type ? null : owner, args);
+                return owner.GetType().GetMethod(name, All).Invoke(owner, args);
             }
             catch (TargetInvocationException e)
             {

@@ -33,7 +33,7 @@ namespace Tests
                 Assert.Equal(0, Seek(form).Value);
                 Assert.False(Get<GlowButton.GlowButton>(form, "btnPlayerPrevious").Enabled);
                 Assert.False(Get<GlowButton.GlowButton>(form, "btnPlayerStop").Enabled);
-                Assert.Same(typeof(frmMain).Assembly.GetType("FreeFLACToMP3Converter4dots.Properties.Resources").GetField("play", (System.Reflection.BindingFlags)(-1)).GetValue(null), play.Image);
+                Assert.Same(typeof(frmMain).Assembly.GetType("FreeFLACToMP3Converter4dots.Properties.Resources").GetField("play", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null), play.Image);
             }
         }
 
