@@ -57,11 +57,9 @@ namespace FreeFLACToMP3Converter4dots
 			restoreDatagridViewLayout();
 			createProcessingFolder();
 			
-			if(comboBox1.Items.Count > 1)
+			if(comboBox1.Items.Count > 2)
 			{
-				// Index 2 is chosen only when the list holds more than one item, but setting
-				// SelectedIndex to 2 throws ArgumentOutOfRangeException when the list holds
-				// exactly two items.
+				// Index 2 is chosen only when the list holds a third item.
 				comboBox1.SelectedIndex = 2;
 			}
 

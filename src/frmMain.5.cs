@@ -18,6 +18,7 @@ namespace FreeFLACToMP3Converter4dots
         #region methods
         void AddFileToList(string FileName)
         {
+            Process process2 = null;
             try
             {
               
@@ -48,7 +49,7 @@ namespace FreeFLACToMP3Converter4dots
                 r["enabled"] = true;
 
 
-                Process process2 = new Process();
+                process2 = new Process();
 
                 process2.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "ffmpeg.exe";
                 process2.StartInfo.CreateNoWindow = true;
@@ -67,9 +68,9 @@ namespace FreeFLACToMP3Converter4dots
                 MediaInfo m = MediaInfoFromFFmpeg(FileName, text);
                
               
-                // The new row's order is found by walking the existing rows and bumping the
-                // counter whenever a row's order is at least the current value. Rows ordered 0, 1,
-                // 2 in that sequence give 3, so the new file goes last.
+                // The new row's order is found by walking the existing rows and moving the counter
+                // past every row whose order is at least the current value. Rows ordered 0 and 2
+                // give 3, so the new file goes last.
                 int order = 0;
 
               
@@ -78,7 +79,7 @@ namespace FreeFLACToMP3Converter4dots
                 {
                     int nOrder = (int)fileTable.Rows[i]["Order"];
                     if (nOrder >= order)
-                        order++;
+                        order = nOrder + 1;
                 }
 
                 r["Order"] = order;
@@ -108,7 +109,7 @@ namespace FreeFLACToMP3Converter4dots
                     int nindex2 = text.IndexOf(".", nindex);
                     string strDuration = text.Substring(nindex, nindex2 - nindex);
 
-                    int nDuration = (int)decimal.Parse(strDuration);
+                    int nDuration = (int)TimeSpan.Parse(strDuration).TotalSeconds;
 
                     r["nDuration"] = nDuration;
 
@@ -123,10 +124,9 @@ namespace FreeFLACToMP3Converter4dots
                 }
 
                 // The process was already waited on, so Kill runs only if it is somehow still
-                // alive. It is disposed either way.
+                // alive. It is disposed either way, in the finally block.
                 if (process2.HasExited == false)
                     process2.Kill();
-                process2.Dispose();
 
 
 
@@ -142,6 +142,8 @@ namespace FreeFLACToMP3Converter4dots
             finally
             {
                 this.Cursor = null;
+                if (process2 != null)
+                    process2.Dispose();
             }
        }
 
@@ -639,7 +641,7 @@ namespace FreeFLACToMP3Converter4dots
         private void OnStopConversion(object sender, EventArgs e)
         {
 
-            isConverting = true;
+            isConverting = false;
             isCancelled = false;
             isPaused = false;
             toolStripBtnPlay.Enabled = false;

@@ -141,6 +141,7 @@ namespace Tests
                 stop.PerformClick();
 
                 Assert.False(stop.Enabled);
+                Assert.False(Get<bool>(form, "isConverting"));
                 Assert.Equal("       Convert", convert.Text);
                 Assert.True(Pump(() => convert.Enabled));
             }

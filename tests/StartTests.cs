@@ -29,5 +29,19 @@ namespace Tests
                 Assert.Equal(5, masks.Rows.Count);
             }
         }
+
+        [Fact]
+        public void Load_GoesOnWithTwoEntriesInTheSecondList()
+        {
+            using (frmMain form = new frmMain())
+            {
+                ComboBox box = Get<ComboBox>(form, "comboBox1");
+                box.Items.AddRange(new object[] { "a", "b" });
+
+                form.Show();
+
+                Assert.Equal(8, Get<ComboBox>(form, "cmbBitrate").Items.Count);
+            }
+        }
     }
 }
