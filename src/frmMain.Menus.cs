@@ -20,10 +20,10 @@ namespace FreeFLACToMP3Converter4dots
             if (this.dgFiles.CurrentRow != null)
             {
                 // The row's cell value is compared to a fixed string; only rows that match it get
-                // a folder opened, and any other row only triggers a call into A.
+                // a folder opened, and any other row only shows a message.
                 if (this.dgFiles.CurrentRow.Cells[StringTable.ReadString(0x1d93)].Value.ToString() != StringTable.ReadString(0x238d))
                 {
-                    A.c50935035f14b4a931b800b541fc9b654.c32dcf378b035a80271aeccd890bc4057(StringTable.ReadString(0x2394));
+                    ProgramHelper.ShowMessage(StringTable.ReadString(0x2394));
                 }
                 else
                 {
@@ -128,7 +128,7 @@ namespace FreeFLACToMP3Converter4dots
 
         private void ExtraMenuItem_Click(object sender, EventArgs e)
         {
-            A.c50935035f14b4a931b800b541fc9b654.cc32ed0dc8cc8be261614764002af568f();
+            ProgramHelper.CheckForUpdates();
         }
 
         protected override void Dispose(bool disposing)
