@@ -80,20 +80,20 @@ namespace FreeFLACToMP3Converter4dots
             this.toolStripAddFolder = new System.Windows.Forms.ToolStripButton();
             this.toolStripBtnClear = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeperator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.TBrowse = new System.Windows.Forms.ToolStripButton();
-            this.toolStripBtnPlay = new System.Windows.Forms.ToolStripButton();
+            this.toolStripBtnConvert = new System.Windows.Forms.ToolStripButton();
+            this.toolStripBtnStop = new System.Windows.Forms.ToolStripButton();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addFilesToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileSubMenuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileSubItem1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileSubItem2ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileSubItem3ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileSubItem4ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileSubItem5ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileSubItem6ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.priorityToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.realTimeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.highToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.normalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboveNormalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.belowNormalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.idleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.linksToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.onlineWebsiteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -887,8 +887,8 @@ namespace FreeFLACToMP3Converter4dots
             this.toolStripAddFolder,
             this.toolStripBtnClear,
             this.toolStripSeperator1,
-            this.TBrowse,
-            this.toolStripBtnPlay});
+            this.toolStripBtnConvert,
+            this.toolStripBtnStop});
             this.toolStrip1.Location = new System.Drawing.Point(0, 24);
             this.toolStrip1.Name = StringTable.ReadString(11594);
             this.toolStrip1.Size = new System.Drawing.Size(1030, 53);
@@ -941,43 +941,43 @@ namespace FreeFLACToMP3Converter4dots
             this.toolStripBtnClear.Size = new System.Drawing.Size(91, 50);
             this.toolStripBtnClear.Text = StringTable.ReadString(11783);
             this.toolStripBtnClear.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.toolStripBtnClear.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.toolStripBtnClear.Click += new System.EventHandler(this.toolStripBtnClear_Click);
             // 
             // toolStripSeperator1
             // 
             this.toolStripSeperator1.Name = StringTable.ReadString(11794);
             this.toolStripSeperator1.Size = new System.Drawing.Size(6, 53);
             // 
-            // TBrowse
+            // toolStripBtnConvert
             // 
-            this.TBrowse.AutoSize = false;
-            this.TBrowse.Image = Properties.Resources._belbenex_audio_converter_24;
-            this.TBrowse.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.TBrowse.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.TBrowse.Name = StringTable.ReadString(11833);
-            this.TBrowse.Size = new System.Drawing.Size(101, 50);
-            this.TBrowse.Text = StringTable.ReadString(7793);
-            this.TBrowse.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.TBrowse.Click += new System.EventHandler(this.TBrowse_Click);
+            this.toolStripBtnConvert.AutoSize = false;
+            this.toolStripBtnConvert.Image = Properties.Resources._belbenex_audio_converter_24;
+            this.toolStripBtnConvert.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripBtnConvert.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripBtnConvert.Name = StringTable.ReadString(11833);
+            this.toolStripBtnConvert.Size = new System.Drawing.Size(101, 50);
+            this.toolStripBtnConvert.Text = StringTable.ReadString(7793);
+            this.toolStripBtnConvert.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolStripBtnConvert.Click += new System.EventHandler(this.toolStripBtnConvert_Click);
             // 
-            // toolStripBtnPlay
+            // toolStripBtnStop
             // 
-            this.toolStripBtnPlay.AutoSize = false;
-            this.toolStripBtnPlay.Enabled = false;
-            this.toolStripBtnPlay.Image = Properties.Resources.media_stop;
-            this.toolStripBtnPlay.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.toolStripBtnPlay.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripBtnPlay.Name = StringTable.ReadString(11854);
-            this.toolStripBtnPlay.Size = new System.Drawing.Size(101, 50);
-            this.toolStripBtnPlay.Text = StringTable.ReadString(11889);
-            this.toolStripBtnPlay.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.toolStripBtnPlay.Click += new System.EventHandler(this.OnStopConversion);
+            this.toolStripBtnStop.AutoSize = false;
+            this.toolStripBtnStop.Enabled = false;
+            this.toolStripBtnStop.Image = Properties.Resources.media_stop;
+            this.toolStripBtnStop.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripBtnStop.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripBtnStop.Name = StringTable.ReadString(11854);
+            this.toolStripBtnStop.Size = new System.Drawing.Size(101, 50);
+            this.toolStripBtnStop.Text = StringTable.ReadString(11889);
+            this.toolStripBtnStop.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolStripBtnStop.Click += new System.EventHandler(this.OnStopConversion);
             // 
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
-            this.viewToolStripMenuItem,
+            this.linksToolStripMenuItem,
             this.helpToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = StringTable.ReadString(11920);
@@ -989,7 +989,7 @@ namespace FreeFLACToMP3Converter4dots
             // 
             this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.addFilesToolStripMenuItem1,
-            this.fileSubMenuToolStripMenuItem,
+            this.priorityToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.Name = StringTable.ReadString(11954);
             this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
@@ -1002,60 +1002,60 @@ namespace FreeFLACToMP3Converter4dots
             this.addFilesToolStripMenuItem1.Text = StringTable.ReadString(12071);
             this.addFilesToolStripMenuItem1.Click += new System.EventHandler(this.OnAddFilesClick);
             // 
-            // fileSubMenuToolStripMenuItem
+            // priorityToolStripMenuItem
             // 
-            this.fileSubMenuToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileSubItem1ToolStripMenuItem,
-            this.fileSubItem2ToolStripMenuItem,
-            this.fileSubItem3ToolStripMenuItem,
-            this.fileSubItem4ToolStripMenuItem,
-            this.fileSubItem5ToolStripMenuItem,
-            this.fileSubItem6ToolStripMenuItem});
-            this.fileSubMenuToolStripMenuItem.Name = StringTable.ReadString(12106);
-            this.fileSubMenuToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
-            this.fileSubMenuToolStripMenuItem.Text = StringTable.ReadString(12141);
+            this.priorityToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.realTimeToolStripMenuItem,
+            this.highToolStripMenuItem,
+            this.normalToolStripMenuItem,
+            this.aboveNormalToolStripMenuItem,
+            this.belowNormalToolStripMenuItem,
+            this.idleToolStripMenuItem});
+            this.priorityToolStripMenuItem.Name = StringTable.ReadString(12106);
+            this.priorityToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
+            this.priorityToolStripMenuItem.Text = StringTable.ReadString(12141);
             // 
-            // fileSubItem1ToolStripMenuItem
+            // realTimeToolStripMenuItem
             // 
-            this.fileSubItem1ToolStripMenuItem.Name = StringTable.ReadString(12174);
-            this.fileSubItem1ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem1ToolStripMenuItem.Text = StringTable.ReadString(12225);
-            this.fileSubItem1ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
+            this.realTimeToolStripMenuItem.Name = StringTable.ReadString(12174);
+            this.realTimeToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.realTimeToolStripMenuItem.Text = StringTable.ReadString(12225);
+            this.realTimeToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
-            // fileSubItem2ToolStripMenuItem
+            // highToolStripMenuItem
             // 
-            this.fileSubItem2ToolStripMenuItem.Name = StringTable.ReadString(12244);
-            this.fileSubItem2ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem2ToolStripMenuItem.Text = StringTable.ReadString(12287);
-            this.fileSubItem2ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
+            this.highToolStripMenuItem.Name = StringTable.ReadString(12244);
+            this.highToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.highToolStripMenuItem.Text = StringTable.ReadString(12287);
+            this.highToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
-            // fileSubItem3ToolStripMenuItem
+            // normalToolStripMenuItem
             // 
-            this.fileSubItem3ToolStripMenuItem.Name = StringTable.ReadString(12296);
-            this.fileSubItem3ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem3ToolStripMenuItem.Text = StringTable.ReadString(12353);
-            this.fileSubItem3ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
+            this.normalToolStripMenuItem.Name = StringTable.ReadString(12296);
+            this.normalToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.normalToolStripMenuItem.Text = StringTable.ReadString(12353);
+            this.normalToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
-            // fileSubItem4ToolStripMenuItem
+            // aboveNormalToolStripMenuItem
             // 
-            this.fileSubItem4ToolStripMenuItem.Name = StringTable.ReadString(12378);
-            this.fileSubItem4ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem4ToolStripMenuItem.Text = StringTable.ReadString(12425);
-            this.fileSubItem4ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
+            this.aboveNormalToolStripMenuItem.Name = StringTable.ReadString(12378);
+            this.aboveNormalToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.aboveNormalToolStripMenuItem.Text = StringTable.ReadString(12425);
+            this.aboveNormalToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
-            // fileSubItem5ToolStripMenuItem
+            // belowNormalToolStripMenuItem
             // 
-            this.fileSubItem5ToolStripMenuItem.Name = StringTable.ReadString(12438);
-            this.fileSubItem5ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem5ToolStripMenuItem.Text = StringTable.ReadString(12495);
-            this.fileSubItem5ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
+            this.belowNormalToolStripMenuItem.Name = StringTable.ReadString(12438);
+            this.belowNormalToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.belowNormalToolStripMenuItem.Text = StringTable.ReadString(12495);
+            this.belowNormalToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
-            // fileSubItem6ToolStripMenuItem
+            // idleToolStripMenuItem
             // 
-            this.fileSubItem6ToolStripMenuItem.Name = StringTable.ReadString(12520);
-            this.fileSubItem6ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
-            this.fileSubItem6ToolStripMenuItem.Text = StringTable.ReadString(12563);
-            this.fileSubItem6ToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
+            this.idleToolStripMenuItem.Name = StringTable.ReadString(12520);
+            this.idleToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
+            this.idleToolStripMenuItem.Text = StringTable.ReadString(12563);
+            this.idleToolStripMenuItem.Click += new System.EventHandler(this.PriorityMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -1065,11 +1065,11 @@ namespace FreeFLACToMP3Converter4dots
             this.exitToolStripMenuItem.Text = StringTable.ReadString(12615);
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.ExitApplication);
             // 
-            // viewToolStripMenuItem
+            // linksToolStripMenuItem
             // 
-            this.viewToolStripMenuItem.Name = StringTable.ReadString(12626);
-            this.viewToolStripMenuItem.Size = new System.Drawing.Size(167, 20);
-            this.viewToolStripMenuItem.Text = StringTable.ReadString(12649);
+            this.linksToolStripMenuItem.Name = StringTable.ReadString(12626);
+            this.linksToolStripMenuItem.Size = new System.Drawing.Size(167, 20);
+            this.linksToolStripMenuItem.Text = StringTable.ReadString(12649);
             // 
             // helpToolStripMenuItem
             // 

@@ -184,7 +184,7 @@ namespace FreeFLACToMP3Converter4dots
             saveDatagridViewLayout();
         }
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void toolStripBtnClear_Click(object sender, EventArgs e)
         {
             fileTable.Rows.Clear();
         }
@@ -207,10 +207,10 @@ namespace FreeFLACToMP3Converter4dots
                 fileTable.Rows[i]["Folder"] = GetOutputFolder(fileTable.Rows[i]["FullName"].ToString());
         }
 
-        private void TBrowse_Click(object sender, EventArgs e)
+        private void toolStripBtnConvert_Click(object sender, EventArgs e)
         {
-            TBrowse.Enabled = false;
-            toolStripBtnPlay.Enabled = true;
+            toolStripBtnConvert.Enabled = false;
+            toolStripBtnStop.Enabled = true;
             worker.RunWorkerAsync();
         }
 
@@ -252,8 +252,8 @@ namespace FreeFLACToMP3Converter4dots
 
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            TBrowse.Enabled = true;
-            toolStripBtnPlay.Enabled = false;
+            toolStripBtnConvert.Enabled = true;
+            toolStripBtnStop.Enabled = false;
             if (e.Error != null)
                 MessageBox.Show(e.Error.Message);
             else if (!e.Cancelled)
@@ -644,9 +644,9 @@ namespace FreeFLACToMP3Converter4dots
             isConverting = false;
             isCancelled = false;
             isPaused = false;
-            toolStripBtnPlay.Enabled = false;
-            TBrowse.Image = Properties.Resources._belbenex_audio_converter_24;
-            TBrowse.Text = TranslateHelper.Translate("       " + "Convert");
+            toolStripBtnStop.Enabled = false;
+            toolStripBtnConvert.Image = Properties.Resources._belbenex_audio_converter_24;
+            toolStripBtnConvert.Text = TranslateHelper.Translate("       " + "Convert");
             // currentProcess may be null or already exited. Either failure is ignored so the
             // worker is still asked to cancel.
             try

@@ -114,29 +114,29 @@ namespace FreeFLACToMP3Converter4dots
 			
 			// At most one of these menu items is checked to show the stored choice; any other
 			// value leaves all of them unchecked.
-			if(c1c0cb27bbba9f52cfb318d05800cb775 == frmMain.MenuChoice.Choice1)
+			if(priorityChoice == frmMain.PriorityChoice.RealTime)
 			{
-				fileSubItem1ToolStripMenuItem.Checked = true;
+				realTimeToolStripMenuItem.Checked = true;
 			}
-			else if(c1c0cb27bbba9f52cfb318d05800cb775 == frmMain.MenuChoice.Choice2)
+			else if(priorityChoice == frmMain.PriorityChoice.High)
 			{
-				fileSubItem2ToolStripMenuItem.Checked = true;
+				highToolStripMenuItem.Checked = true;
 			}
-			else if(c1c0cb27bbba9f52cfb318d05800cb775 == frmMain.MenuChoice.Choice3)
+			else if(priorityChoice == frmMain.PriorityChoice.Normal)
 			{
-				fileSubItem3ToolStripMenuItem.Checked = true;
+				normalToolStripMenuItem.Checked = true;
 			}
-			else if(c1c0cb27bbba9f52cfb318d05800cb775 == frmMain.MenuChoice.Choice4)
+			else if(priorityChoice == frmMain.PriorityChoice.AboveNormal)
 			{
-				fileSubItem4ToolStripMenuItem.Checked = true;
+				aboveNormalToolStripMenuItem.Checked = true;
 			}
-			else if(c1c0cb27bbba9f52cfb318d05800cb775 == frmMain.MenuChoice.Choice5)
+			else if(priorityChoice == frmMain.PriorityChoice.BelowNormal)
 			{
-				fileSubItem5ToolStripMenuItem.Checked = true;
+				belowNormalToolStripMenuItem.Checked = true;
 			}
-			else if(c1c0cb27bbba9f52cfb318d05800cb775 == frmMain.MenuChoice.Choice6)
+			else if(priorityChoice == frmMain.PriorityChoice.Idle)
 			{
-				fileSubItem6ToolStripMenuItem.Checked = true;
+				idleToolStripMenuItem.Checked = true;
 			}
 		}
 
@@ -147,39 +147,39 @@ namespace FreeFLACToMP3Converter4dots
 				
 			// Each item label joins a translated prefix with a text that is not translated.
 			sub = new ToolStripMenuItem(TranslateHelper.Translate(StringTable.ReadString(4394)) + StringTable.ReadString(4411));
-			viewToolStripMenuItem.DropDownItems.Add(sub);
+			linksToolStripMenuItem.DropDownItems.Add(sub);
 			sub.Click += new EventHandler(linkMenuItemClick);
 			
 			sub = new ToolStripMenuItem(TranslateHelper.Translate(StringTable.ReadString(4394)) + StringTable.ReadString(4464));
-			viewToolStripMenuItem.DropDownItems.Add(sub);
+			linksToolStripMenuItem.DropDownItems.Add(sub);
 			sub.Click += new EventHandler(linkMenuItemClick);
 
 			sub = new ToolStripMenuItem(TranslateHelper.Translate(StringTable.ReadString(4394)) + StringTable.ReadString(4515));
-			viewToolStripMenuItem.DropDownItems.Add(sub);
+			linksToolStripMenuItem.DropDownItems.Add(sub);
 			sub.Click += new EventHandler(linkMenuItemClick);
 
 			sub = new ToolStripMenuItem(TranslateHelper.Translate(StringTable.ReadString(4394)) + StringTable.ReadString(4554));
-			viewToolStripMenuItem.DropDownItems.Add(sub);
+			linksToolStripMenuItem.DropDownItems.Add(sub);
 			sub.Click += new EventHandler(linkMenuItemClick);
 
 			sub = new ToolStripMenuItem(TranslateHelper.Translate(StringTable.ReadString(4394)) + StringTable.ReadString(4597));
-			viewToolStripMenuItem.DropDownItems.Add(sub);
+			linksToolStripMenuItem.DropDownItems.Add(sub);
 			sub.Click += new EventHandler(linkMenuItemClick);
 
 			sub = new ToolStripMenuItem(TranslateHelper.Translate(StringTable.ReadString(4394)) + StringTable.ReadString(4620));
-			viewToolStripMenuItem.DropDownItems.Add(sub);
+			linksToolStripMenuItem.DropDownItems.Add(sub);
 			sub.Click += new EventHandler(linkMenuItemClick);
 
 			sub = new ToolStripMenuItem(TranslateHelper.Translate(StringTable.ReadString(4394)) + StringTable.ReadString(4671));
-			viewToolStripMenuItem.DropDownItems.Add(sub);
+			linksToolStripMenuItem.DropDownItems.Add(sub);
 			sub.Click += new EventHandler(linkMenuItemClick);
 
 			sub = new ToolStripMenuItem(TranslateHelper.Translate(StringTable.ReadString(4394)) + StringTable.ReadString(4718));
-			viewToolStripMenuItem.DropDownItems.Add(sub);
+			linksToolStripMenuItem.DropDownItems.Add(sub);
 			sub.Click += new EventHandler(linkMenuItemClick);
 
 			sub = new ToolStripMenuItem(TranslateHelper.Translate(StringTable.ReadString(4394)) + StringTable.ReadString(4749));
-			viewToolStripMenuItem.DropDownItems.Add(sub);
+			linksToolStripMenuItem.DropDownItems.Add(sub);
 			sub.Click += new EventHandler(linkMenuItemClick);
 		}
 
@@ -189,7 +189,7 @@ namespace FreeFLACToMP3Converter4dots
 			// The index of the clicked item in the drop-down picks the address, so the case order
 			// here must match the order createLinkMenuItems adds items; an item added at another
 			// position opens the wrong page, and an index past 8 opens nothing.
-			switch(viewToolStripMenuItem.DropDownItems.IndexOf((ToolStripMenuItem)sender))
+			switch(linksToolStripMenuItem.DropDownItems.IndexOf((ToolStripMenuItem)sender))
 			{
 				case 0:
 					Process.Start(StringTable.ReadString(4782));

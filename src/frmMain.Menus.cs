@@ -9,10 +9,10 @@ namespace FreeFLACToMP3Converter4dots
 
     public partial class frmMain : CustomForm
     {
-        public enum MenuChoice { Choice1, Choice2, Choice3, Choice4, Choice5, Choice6 }
+        public enum PriorityChoice { RealTime, High, Normal, AboveNormal, BelowNormal, Idle }
 
         // The process priority chosen in the File menu; Normal until the user picks another.
-        MenuChoice c1c0cb27bbba9f52cfb318d05800cb775 = MenuChoice.Choice3;
+        PriorityChoice priorityChoice = PriorityChoice.Normal;
 
         private void OpenFileLocation_Click(object sender, EventArgs e)
         {
@@ -53,20 +53,20 @@ namespace FreeFLACToMP3Converter4dots
                 int index = 0;
                 // Every entry in the drop-down is cast with "as" and used without a null check, so
                 // the drop-down must hold only menu items; a separator would throw here.
-                while (index < this.fileSubMenuToolStripMenuItem.DropDownItems.Count)
+                while (index < this.priorityToolStripMenuItem.DropDownItems.Count)
                 {
-                    ToolStripMenuItem item2 = this.fileSubMenuToolStripMenuItem.DropDownItems[index] as ToolStripMenuItem;
+                    ToolStripMenuItem item2 = this.priorityToolStripMenuItem.DropDownItems[index] as ToolStripMenuItem;
                     item2.Checked = false;
                     index++;
                 }
                 // Clearing all items and then checking the clicked one keeps exactly one priority
                 // checked, like a radio group.
                 clicked.Checked = true;
-                if (sender == this.fileSubItem1ToolStripMenuItem)
+                if (sender == this.realTimeToolStripMenuItem)
                 {
                     // The chosen priority is stored even when no process is running, so the field
                     // keeps the selection for later use.
-                    this.c1c0cb27bbba9f52cfb318d05800cb775 = frmMain.MenuChoice.Choice1;
+                    this.priorityChoice = frmMain.PriorityChoice.RealTime;
                     // The priority is changed only on a live process, since setting PriorityClass
                     // on one that has exited throws.
                     if (((this.currentProcess != null) && !this.currentProcess.HasExited))
@@ -76,41 +76,41 @@ namespace FreeFLACToMP3Converter4dots
                         this.currentProcess.PriorityClass = ProcessPriorityClass.RealTime;
                     }
                 }
-                else if (sender == this.fileSubItem2ToolStripMenuItem)
+                else if (sender == this.highToolStripMenuItem)
                 {
-                    this.c1c0cb27bbba9f52cfb318d05800cb775 = frmMain.MenuChoice.Choice2;
+                    this.priorityChoice = frmMain.PriorityChoice.High;
                     if (((this.currentProcess != null) && !this.currentProcess.HasExited))
                     {
                         this.currentProcess.PriorityClass = ProcessPriorityClass.High;
                     }
                 }
-                else if (sender == this.fileSubItem3ToolStripMenuItem)
+                else if (sender == this.normalToolStripMenuItem)
                 {
-                    this.c1c0cb27bbba9f52cfb318d05800cb775 = frmMain.MenuChoice.Choice3;
+                    this.priorityChoice = frmMain.PriorityChoice.Normal;
                     if (((this.currentProcess != null) && !this.currentProcess.HasExited))
                     {
                         this.currentProcess.PriorityClass = ProcessPriorityClass.Normal;
                     }
                 }
-                else if (sender == this.fileSubItem4ToolStripMenuItem)
+                else if (sender == this.aboveNormalToolStripMenuItem)
                 {
-                    this.c1c0cb27bbba9f52cfb318d05800cb775 = frmMain.MenuChoice.Choice4;
+                    this.priorityChoice = frmMain.PriorityChoice.AboveNormal;
                     if (((this.currentProcess != null) && !this.currentProcess.HasExited))
                     {
                         this.currentProcess.PriorityClass = ProcessPriorityClass.AboveNormal;
                     }
                 }
-                else if (sender == this.fileSubItem5ToolStripMenuItem)
+                else if (sender == this.belowNormalToolStripMenuItem)
                 {
-                    this.c1c0cb27bbba9f52cfb318d05800cb775 = frmMain.MenuChoice.Choice5;
+                    this.priorityChoice = frmMain.PriorityChoice.BelowNormal;
                     if (((this.currentProcess != null) && !this.currentProcess.HasExited))
                     {
                         this.currentProcess.PriorityClass = ProcessPriorityClass.BelowNormal;
                     }
                 }
-                else if (sender == this.fileSubItem6ToolStripMenuItem)
+                else if (sender == this.idleToolStripMenuItem)
                 {
-                    this.c1c0cb27bbba9f52cfb318d05800cb775 = frmMain.MenuChoice.Choice6;
+                    this.priorityChoice = frmMain.PriorityChoice.Idle;
                     if (((this.currentProcess != null) && !this.currentProcess.HasExited))
                     {
                         this.currentProcess.PriorityClass = ProcessPriorityClass.Idle;

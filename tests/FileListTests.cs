@@ -117,7 +117,7 @@ namespace Tests
             {
                 Get<CheckBox>(form, "chkBoxSetDestinationFolder").Checked = true;
                 Get<ComboBox>(form, "cmbBitrate").SelectedIndex = action;
-                ToolStripButton convert = Get<ToolStripButton>(form, "TBrowse");
+                ToolStripButton convert = Get<ToolStripButton>(form, "toolStripBtnConvert");
 
                 convert.PerformClick();
 
@@ -133,8 +133,8 @@ namespace Tests
         {
             using (frmMain form = Open())
             {
-                ToolStripButton convert = Get<ToolStripButton>(form, "TBrowse");
-                ToolStripButton stop = Get<ToolStripButton>(form, "toolStripBtnPlay");
+                ToolStripButton convert = Get<ToolStripButton>(form, "toolStripBtnConvert");
+                ToolStripButton stop = Get<ToolStripButton>(form, "toolStripBtnStop");
                 convert.PerformClick();
                 Assert.True(stop.Enabled);
 

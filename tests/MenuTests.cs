@@ -26,11 +26,12 @@ namespace Tests
             {
                 Set(form, "currentProcess", running);
 
-                Get<ToolStripMenuItem>(form, "fileSubItem5ToolStripMenuItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "belowNormalToolStripMenuItem").PerformClick();
 
-                for (int i = 1; i <= 6; i++)
-                    Assert.Equal(i == 5, Get<ToolStripMenuItem>(form, "fileSubItem" + i + "ToolStripMenuItem").Checked);
-                Assert.Equal(frmMain.MenuChoice.Choice5, Get<frmMain.MenuChoice>(form, "c1c0cb27bbba9f52cfb318d05800cb775"));
+                ToolStripItemCollection priorities = Get<ToolStripMenuItem>(form, "priorityToolStripMenuItem").DropDownItems;
+                for (int i = 0; i < 6; i++)
+                    Assert.Equal(i == 4, ((ToolStripMenuItem)priorities[i]).Checked);
+                Assert.Equal(frmMain.PriorityChoice.BelowNormal, Get<frmMain.PriorityChoice>(form, "priorityChoice"));
                 Assert.Equal(ProcessPriorityClass.BelowNormal, running.PriorityClass);
                 running.Kill();
             }

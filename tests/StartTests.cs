@@ -20,9 +20,10 @@ namespace Tests
                 Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.MyMusic), output.SelectedItem);
                 Assert.Equal(8, Get<ComboBox>(form, "cmbBitrate").Items.Count);
                 Assert.Equal(11, Get<ComboBox>(form, "button3").Items.Count);
-                Assert.Equal(9, Get<ToolStripMenuItem>(form, "viewToolStripMenuItem").DropDownItems.Count);
-                for (int i = 1; i <= 6; i++)
-                    Assert.Equal(i == 3, Get<ToolStripMenuItem>(form, "fileSubItem" + i + "ToolStripMenuItem").Checked);
+                Assert.Equal(9, Get<ToolStripMenuItem>(form, "linksToolStripMenuItem").DropDownItems.Count);
+                ToolStripItemCollection priorities = Get<ToolStripMenuItem>(form, "priorityToolStripMenuItem").DropDownItems;
+                for (int i = 0; i < 6; i++)
+                    Assert.Equal(i == 2, ((ToolStripMenuItem)priorities[i]).Checked);
 
                 DataTable masks = new DataTable();
                 masks.ReadXml(DataFolder + "\\conf\\MaskLists.dat");
