@@ -37,7 +37,7 @@ namespace FreeFLACToMP3Converter4dots
             this.tltpMain = new System.Windows.Forms.ToolTip(this.components);
             this.btnOptions = new System.Windows.Forms.Button();
             this.lblFormats = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
+            this.lblProgramName = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
             this.progressBar1 = new MediaSlider.MediaSlider();
             this.btnPlayerMute = new GlowButton.GlowButton();
@@ -46,13 +46,13 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerPrevious = new GlowButton.GlowButton();
             this.btnPlayerStop = new GlowButton.GlowButton();
             this.volume1 = new MediaSlider.MediaSlider();
-            this.label7 = new System.Windows.Forms.Label();
-            this.button4 = new System.Windows.Forms.Button();
-            this.cmbBitrate = new System.Windows.Forms.ComboBox();
-            this.cmbModeSelection = new System.Windows.Forms.ComboBox();
+            this.lblElapsed = new System.Windows.Forms.Label();
+            this.btnOpenFileLocation = new System.Windows.Forms.Button();
+            this.cmbShutdownAction = new System.Windows.Forms.ComboBox();
+            this.cmbFolder = new System.Windows.Forms.ComboBox();
             this.btnBrowseOutputDir = new System.Windows.Forms.Button();
             this.lblOutputSelection = new System.Windows.Forms.Label();
-            this.chkBoxSetDestinationFolder = new System.Windows.Forms.CheckBox();
+            this.chkShutdownAction = new System.Windows.Forms.CheckBox();
             this.dgFiles = new System.Windows.Forms.DataGridView();
             this.Column2 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.FilenameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -101,7 +101,7 @@ namespace FreeFLACToMP3Converter4dots
             this.checkForUpdatesOnlineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ProgressColumn1 = new DataGridViewProgressColumn();
-            this.button3 = new CustomComboBox();
+            this.cmbFormat = new CustomComboBox();
             this.label18 = new System.Windows.Forms.Label();
             this.comboBox1 = new System.Windows.Forms.ComboBox();
             this.groupBox2 = new CustomGroupBox();
@@ -284,15 +284,15 @@ namespace FreeFLACToMP3Converter4dots
             this.lblFormats.Text = StringTable.ReadString(10564);
             this.lblFormats.Click += new System.EventHandler(this.OnPlaceholderClick);
             // 
-            // label4
+            // lblProgramName
             // 
-            this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.label4.BackColor = System.Drawing.Color.Transparent;
-            this.label4.Location = new System.Drawing.Point(480, 82);
-            this.label4.Name = StringTable.ReadString(10581);
-            this.label4.Size = new System.Drawing.Size(119, 18);
-            this.label4.TabIndex = 88;
-            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblProgramName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblProgramName.BackColor = System.Drawing.Color.Transparent;
+            this.lblProgramName.Location = new System.Drawing.Point(480, 82);
+            this.lblProgramName.Name = StringTable.ReadString(10581);
+            this.lblProgramName.Size = new System.Drawing.Size(119, 18);
+            this.lblProgramName.TabIndex = 88;
+            this.lblProgramName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // panel2
             // 
@@ -305,7 +305,7 @@ namespace FreeFLACToMP3Converter4dots
             this.panel2.Controls.Add(this.btnPlayerPrevious);
             this.panel2.Controls.Add(this.btnPlayerStop);
             this.panel2.Controls.Add(this.volume1);
-            this.panel2.Controls.Add(this.label7);
+            this.panel2.Controls.Add(this.lblElapsed);
             this.panel2.Location = new System.Drawing.Point(609, 335);
             this.panel2.Name = StringTable.ReadString(10594);
             this.panel2.Size = new System.Drawing.Size(409, 100);
@@ -555,54 +555,54 @@ namespace FreeFLACToMP3Converter4dots
             this.volume1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnSliderMouseDown);
             this.volume1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnSliderMouseUp);
             // 
-            // label7
+            // lblElapsed
             // 
-            this.label7.BackColor = System.Drawing.Color.Transparent;
-            this.label7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label7.Font = new System.Drawing.Font(StringTable.ReadString(1400), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label7.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.label7.Location = new System.Drawing.Point(10, 51);
-            this.label7.Name = StringTable.ReadString(1411);
-            this.label7.Size = new System.Drawing.Size(151, 39);
-            this.label7.TabIndex = 63;
-            this.label7.Text = StringTable.ReadString(1426);
-            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblElapsed.BackColor = System.Drawing.Color.Transparent;
+            this.lblElapsed.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblElapsed.Font = new System.Drawing.Font(StringTable.ReadString(1400), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblElapsed.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.lblElapsed.Location = new System.Drawing.Point(10, 51);
+            this.lblElapsed.Name = StringTable.ReadString(1411);
+            this.lblElapsed.Size = new System.Drawing.Size(151, 39);
+            this.lblElapsed.TabIndex = 63;
+            this.lblElapsed.Text = StringTable.ReadString(1426);
+            this.lblElapsed.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // button4
+            // btnOpenFileLocation
             // 
-            this.button4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.button4.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button4.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button4.Location = new System.Drawing.Point(506, 450);
-            this.button4.Name = StringTable.ReadString(10607);
-            this.button4.Size = new System.Drawing.Size(96, 25);
-            this.button4.TabIndex = 86;
-            this.button4.Text = StringTable.ReadString(10646);
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.OpenFileLocation_Click);
+            this.btnOpenFileLocation.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnOpenFileLocation.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnOpenFileLocation.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnOpenFileLocation.Location = new System.Drawing.Point(506, 450);
+            this.btnOpenFileLocation.Name = StringTable.ReadString(10607);
+            this.btnOpenFileLocation.Size = new System.Drawing.Size(96, 25);
+            this.btnOpenFileLocation.TabIndex = 86;
+            this.btnOpenFileLocation.Text = StringTable.ReadString(10646);
+            this.btnOpenFileLocation.UseVisualStyleBackColor = true;
+            this.btnOpenFileLocation.Click += new System.EventHandler(this.OpenFileLocation_Click);
             // 
-            // cmbBitrate
+            // cmbShutdownAction
             // 
-            this.cmbBitrate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmbBitrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbBitrate.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmbBitrate.FormattingEnabled = true;
-            this.cmbBitrate.Location = new System.Drawing.Point(827, 450);
-            this.cmbBitrate.Name = StringTable.ReadString(10655);
-            this.cmbBitrate.Size = new System.Drawing.Size(191, 24);
-            this.cmbBitrate.TabIndex = 85;
-            this.cmbBitrate.SelectedIndexChanged += new System.EventHandler(this.OnIdleHandler);
+            this.cmbShutdownAction.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbShutdownAction.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbShutdownAction.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmbShutdownAction.FormattingEnabled = true;
+            this.cmbShutdownAction.Location = new System.Drawing.Point(827, 450);
+            this.cmbShutdownAction.Name = StringTable.ReadString(10655);
+            this.cmbShutdownAction.Size = new System.Drawing.Size(191, 24);
+            this.cmbShutdownAction.TabIndex = 85;
+            this.cmbShutdownAction.SelectedIndexChanged += new System.EventHandler(this.OnIdleHandler);
             // 
-            // cmbModeSelection
+            // cmbFolder
             // 
-            this.cmbModeSelection.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmbModeSelection.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmbModeSelection.FormattingEnabled = true;
-            this.cmbModeSelection.Location = new System.Drawing.Point(112, 451);
-            this.cmbModeSelection.Name = StringTable.ReadString(10678);
-            this.cmbModeSelection.Size = new System.Drawing.Size(288, 24);
-            this.cmbModeSelection.TabIndex = 84;
-            this.cmbModeSelection.SelectedIndexChanged += new System.EventHandler(this.cmbModeSelection_SelectedIndexChanged);
+            this.cmbFolder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmbFolder.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmbFolder.FormattingEnabled = true;
+            this.cmbFolder.Location = new System.Drawing.Point(112, 451);
+            this.cmbFolder.Name = StringTable.ReadString(10678);
+            this.cmbFolder.Size = new System.Drawing.Size(288, 24);
+            this.cmbFolder.TabIndex = 84;
+            this.cmbFolder.SelectedIndexChanged += new System.EventHandler(this.cmbFolder_SelectedIndexChanged);
             // 
             // btnBrowseOutputDir
             // 
@@ -616,7 +616,7 @@ namespace FreeFLACToMP3Converter4dots
             this.btnBrowseOutputDir.TabIndex = 8;
             this.btnBrowseOutputDir.Text = StringTable.ReadString(10746);
             this.btnBrowseOutputDir.UseVisualStyleBackColor = true;
-            this.btnBrowseOutputDir.Click += new System.EventHandler(this.RefreshFolderColumns);
+            this.btnBrowseOutputDir.Click += new System.EventHandler(this.btnBrowseOutputDir_Click);
             // 
             // lblOutputSelection
             // 
@@ -630,18 +630,18 @@ namespace FreeFLACToMP3Converter4dots
             this.lblOutputSelection.TabIndex = 6;
             this.lblOutputSelection.Text = StringTable.ReadString(10759);
             // 
-            // chkBoxSetDestinationFolder
+            // chkShutdownAction
             // 
-            this.chkBoxSetDestinationFolder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.chkBoxSetDestinationFolder.AutoSize = true;
-            this.chkBoxSetDestinationFolder.BackColor = System.Drawing.Color.Transparent;
-            this.chkBoxSetDestinationFolder.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.chkBoxSetDestinationFolder.Location = new System.Drawing.Point(704, 451);
-            this.chkBoxSetDestinationFolder.Name = StringTable.ReadString(10790);
-            this.chkBoxSetDestinationFolder.Size = new System.Drawing.Size(117, 20);
-            this.chkBoxSetDestinationFolder.TabIndex = 5;
-            this.chkBoxSetDestinationFolder.Text = StringTable.ReadString(10813);
-            this.chkBoxSetDestinationFolder.UseVisualStyleBackColor = false;
+            this.chkShutdownAction.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.chkShutdownAction.AutoSize = true;
+            this.chkShutdownAction.BackColor = System.Drawing.Color.Transparent;
+            this.chkShutdownAction.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chkShutdownAction.Location = new System.Drawing.Point(704, 451);
+            this.chkShutdownAction.Name = StringTable.ReadString(10790);
+            this.chkShutdownAction.Size = new System.Drawing.Size(117, 20);
+            this.chkShutdownAction.TabIndex = 5;
+            this.chkShutdownAction.Text = StringTable.ReadString(10813);
+            this.chkShutdownAction.UseVisualStyleBackColor = false;
             // 
             // dgFiles
             // 
@@ -1132,16 +1132,16 @@ namespace FreeFLACToMP3Converter4dots
             this.ProgressColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.ProgressColumn1.Width = 68;
             // 
-            // button3
+            // cmbFormat
             // 
-            this.button3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.button3.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button3.FormattingEnabled = true;
-            this.button3.Location = new System.Drawing.Point(76, 41);
-            this.button3.Name = StringTable.ReadString(13368);
-            this.button3.Size = new System.Drawing.Size(239, 23);
-            this.button3.TabIndex = 91;
-            this.button3.SelectedIndexChanged += new System.EventHandler(this.OnIdleHandler);
+            this.cmbFormat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbFormat.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmbFormat.FormattingEnabled = true;
+            this.cmbFormat.Location = new System.Drawing.Point(76, 41);
+            this.cmbFormat.Name = StringTable.ReadString(13368);
+            this.cmbFormat.Size = new System.Drawing.Size(239, 23);
+            this.cmbFormat.TabIndex = 91;
+            this.cmbFormat.SelectedIndexChanged += new System.EventHandler(this.OnIdleHandler);
             // 
             // label18
             // 
@@ -1173,7 +1173,7 @@ namespace FreeFLACToMP3Converter4dots
             this.groupBox2.Controls.Add(this.button1);
             this.groupBox2.Controls.Add(this.comboBox1);
             this.groupBox2.Controls.Add(this.label18);
-            this.groupBox2.Controls.Add(this.button3);
+            this.groupBox2.Controls.Add(this.cmbFormat);
             this.groupBox2.Controls.Add(this.lblFormats);
             this.groupBox2.Font = new System.Drawing.Font(StringTable.ReadString(10523), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox2.Location = new System.Drawing.Point(608, 104);
@@ -1246,13 +1246,13 @@ namespace FreeFLACToMP3Converter4dots
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.btnOptions);
-            this.Controls.Add(this.label4);
-            this.Controls.Add(this.button4);
-            this.Controls.Add(this.cmbBitrate);
-            this.Controls.Add(this.cmbModeSelection);
+            this.Controls.Add(this.lblProgramName);
+            this.Controls.Add(this.btnOpenFileLocation);
+            this.Controls.Add(this.cmbShutdownAction);
+            this.Controls.Add(this.cmbFolder);
             this.Controls.Add(this.btnBrowseOutputDir);
             this.Controls.Add(this.lblOutputSelection);
-            this.Controls.Add(this.chkBoxSetDestinationFolder);
+            this.Controls.Add(this.chkShutdownAction);
             this.Controls.Add(this.dgFiles);
             this.Controls.Add(this.toolStrip1);
             this.Controls.Add(this.menuStrip1);

@@ -41,7 +41,7 @@ namespace FreeFLACToMP3Converter4dots
                 decimal fileSizeInMB = fileSizeInKB / 1024;
 
                 r["FileName"] = fi.Name;
-                r["Format"] = button3.Text;
+                r["Format"] = cmbFormat.Text;
                 r["Size"] = fileSizeInMB.ToString("0.00");
                 r["DateModified"] = fi.LastWriteTime.ToString();
                 r["Order"] = 0;
@@ -154,9 +154,9 @@ namespace FreeFLACToMP3Converter4dots
         /// </summary>
         string GetOutputFolder(string FileName)
         {
-            if (cmbModeSelection.SelectedIndex == 0)
+            if (cmbFolder.SelectedIndex == 0)
                 return Path.GetDirectoryName(FileName);
-            return cmbModeSelection.Text;
+            return cmbFolder.Text;
         }
 
         void createProcessingFolder()
@@ -201,7 +201,7 @@ namespace FreeFLACToMP3Converter4dots
                 AddFileToList(file);
         }
 
-        private void cmbModeSelection_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbFolder_SelectedIndexChanged(object sender, EventArgs e)
         {
             for (int i = 0; i < fileTable.Rows.Count; i++)
                 fileTable.Rows[i]["Folder"] = GetOutputFolder(fileTable.Rows[i]["FullName"].ToString());
@@ -440,7 +440,7 @@ namespace FreeFLACToMP3Converter4dots
                 {
                     volume1.Value = volume1.Value + 1;
                     TimeSpan time = new TimeSpan(0, 0, volume1.Value);
-                    label7.Text = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00") + "/" + dgFiles.CurrentRow.Cells["Duration"].Value.ToString();
+                    lblElapsed.Text = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00") + "/" + dgFiles.CurrentRow.Cells["Duration"].Value.ToString();
                 }
             }
         }
@@ -543,21 +543,21 @@ namespace FreeFLACToMP3Converter4dots
             SendCommand("ShowTotal");
         }
 
-        private void RefreshFolderColumns(object sender, EventArgs e)
+        private void btnBrowseOutputDir_Click(object sender, EventArgs e)
         {
             int count;
 
-            if (Directory.Exists(cmbModeSelection.Text))
+            if (Directory.Exists(cmbFolder.Text))
             {
-                selectFolder.SelectedPath = cmbModeSelection.Text;
+                selectFolder.SelectedPath = cmbFolder.Text;
             }
             if (selectFolder.ShowDialog() == DialogResult.OK)
             {
                
 
                 // Every chosen folder is appended and selected, even if it is already in the list.
-                count = cmbModeSelection.Items.Add(selectFolder.SelectedPath);
-                cmbModeSelection.SelectedIndex = cmbModeSelection.Items.Count - 1;
+                count = cmbFolder.Items.Add(selectFolder.SelectedPath);
+                cmbFolder.SelectedIndex = cmbFolder.Items.Count - 1;
 
             }
 

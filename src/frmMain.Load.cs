@@ -12,14 +12,14 @@ namespace FreeFLACToMP3Converter4dots
 		private void frmMainLoad(object sender, EventArgs e)
 		{
 			this.Text = lclsShared.mstrProgramTitle;
-			label4.Text = lclsShared.mstrProgramName;
+			lblProgramName.Text = lclsShared.mstrProgramName;
 			lblMt.Text = "";
 			
-			cmbModeSelection.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3636)));
-			cmbModeSelection.Items.Add(Environment.GetFolderPath(Environment.SpecialFolder.MyMusic).ToString());
+			cmbFolder.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3636)));
+			cmbFolder.Items.Add(Environment.GetFolderPath(Environment.SpecialFolder.MyMusic).ToString());
 			// Index 1 is the My Music path added just above; index 0 is the translated first
 			// entry.
-			cmbModeSelection.SelectedIndex = 1;  // Select My Music by default
+			cmbFolder.SelectedIndex = 1;  // Select My Music by default
 			
 			// We don't remember position if the app was maximized
 			if (!Properties.Settings.Default.Maximized)
@@ -64,46 +64,46 @@ namespace FreeFLACToMP3Converter4dots
 			}
 
 			//Adds the shut down options to the list.
-			cmbBitrate.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3673)));
+			cmbShutdownAction.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3673)));
 			
-			cmbBitrate.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3690)));
+			cmbShutdownAction.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3690)));
 			
-			cmbBitrate.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3701)));
+			cmbShutdownAction.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3701)));
 			
-			cmbBitrate.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3720)));
+			cmbShutdownAction.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3720)));
 			
-			cmbBitrate.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3733)));
+			cmbShutdownAction.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3733)));
 			
-			cmbBitrate.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3766)));
+			cmbShutdownAction.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3766)));
 			
-			cmbBitrate.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3781)));
+			cmbShutdownAction.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3781)));
 			
-			cmbBitrate.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3814)));
+			cmbShutdownAction.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3814)));
 			
-			button3.Items.Add(StringTable.ReadString(3835));
+			cmbFormat.Items.Add(StringTable.ReadString(3835));
 			
-			button3.Items.Add(StringTable.ReadString(3884));
+			cmbFormat.Items.Add(StringTable.ReadString(3884));
 			
-			button3.Items.Add(StringTable.ReadString(3935));
+			cmbFormat.Items.Add(StringTable.ReadString(3935));
 			
-			button3.Items.Add(StringTable.ReadString(3990));
+			cmbFormat.Items.Add(StringTable.ReadString(3990));
 			
-			button3.Items.Add(StringTable.ReadString(4025));
+			cmbFormat.Items.Add(StringTable.ReadString(4025));
 			
-			button3.Items.Add(StringTable.ReadString(4070));
+			cmbFormat.Items.Add(StringTable.ReadString(4070));
 			
-			button3.Items.Add(StringTable.ReadString(4143));
+			cmbFormat.Items.Add(StringTable.ReadString(4143));
 			
-			button3.Items.Add(StringTable.ReadString(4184));
+			cmbFormat.Items.Add(StringTable.ReadString(4184));
 			
-			button3.Items.Add(StringTable.ReadString(4233));
+			cmbFormat.Items.Add(StringTable.ReadString(4233));
 			
-			button3.Items.Add(StringTable.ReadString(4282));
+			cmbFormat.Items.Add(StringTable.ReadString(4282));
 			
-			button3.Items.Add(StringTable.ReadString(4319));
+			cmbFormat.Items.Add(StringTable.ReadString(4319));
 			
 			// The first item becomes the default, so the list above must never be empty.
-			button3.SelectedIndex = 0;
+			cmbFormat.SelectedIndex = 0;
 			
 			// Maximum is set before Value so that 70 falls inside the allowed range when it is
 			// assigned.
@@ -226,46 +226,46 @@ namespace FreeFLACToMP3Converter4dots
 		{
 			// Nothing happens unless the option is checked; the selected index must follow the
 			// order in which frmMainLoad adds the power choices.
-			if (chkBoxSetDestinationFolder.Checked)
+			if (chkShutdownAction.Checked)
 			{
 				//Shuts down the computer.
-				if (cmbBitrate.SelectedIndex == 0)
+				if (cmbShutdownAction.SelectedIndex == 0)
 				{
 					ShutdownHelper.Shutdown();
 				}
 				
 				//Puts the computer in sleep mode.
-				else if (cmbBitrate.SelectedIndex == 1)
+				else if (cmbShutdownAction.SelectedIndex == 1)
 				{
 					ShutdownHelper.Sleep();
 				}
 				
 				//Puts the computer in hibernate mode.
-				else if (cmbBitrate.SelectedIndex == 2)
+				else if (cmbShutdownAction.SelectedIndex == 2)
 				{
 					ShutdownHelper.Hibernate();
 				}
 				
 				//Logs off the current user.
-				else if (cmbBitrate.SelectedIndex == 3)
+				else if (cmbShutdownAction.SelectedIndex == 3)
 				{
 					ShutdownHelper.Logoff();
 				}
 				
 				//Locks the computer.
-				else if (cmbBitrate.SelectedIndex == 4)
+				else if (cmbShutdownAction.SelectedIndex == 4)
 				{
 					ShutdownHelper.Lock();
 				}
 				
 				//Restarts the computer.
-				else if (cmbBitrate.SelectedIndex == 5)
+				else if (cmbShutdownAction.SelectedIndex == 5)
 				{
 					ShutdownHelper.Restart();
 				}
 				
 				//Closes the program.
-				else if (cmbBitrate.SelectedIndex == 6)
+				else if (cmbShutdownAction.SelectedIndex == 6)
 				{
 					// An index of 7, or none selected, matches no branch and leaves the computer
 					// as it is.

@@ -95,7 +95,7 @@ namespace Tests
         {
             using (frmMain form = Open())
             {
-                ComboBox output = Get<ComboBox>(form, "cmbModeSelection");
+                ComboBox output = Get<ComboBox>(form, "cmbFolder");
                 string file = Path.Combine("music", "album", "song.flac");
 
                 output.SelectedIndex = 0;
@@ -115,8 +115,8 @@ namespace Tests
             Environment.SetEnvironmentVariable("POWER_STUB_LOG", log);
             using (frmMain form = Open())
             {
-                Get<CheckBox>(form, "chkBoxSetDestinationFolder").Checked = true;
-                Get<ComboBox>(form, "cmbBitrate").SelectedIndex = action;
+                Get<CheckBox>(form, "chkShutdownAction").Checked = true;
+                Get<ComboBox>(form, "cmbShutdownAction").SelectedIndex = action;
                 ToolStripButton convert = Get<ToolStripButton>(form, "toolStripBtnConvert");
 
                 convert.PerformClick();

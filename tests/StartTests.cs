@@ -15,11 +15,11 @@ namespace Tests
         {
             using (frmMain form = Open())
             {
-                ComboBox output = Get<ComboBox>(form, "cmbModeSelection");
+                ComboBox output = Get<ComboBox>(form, "cmbFolder");
                 Assert.Equal("#3636", output.Items[0]);
                 Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.MyMusic), output.SelectedItem);
-                Assert.Equal(8, Get<ComboBox>(form, "cmbBitrate").Items.Count);
-                Assert.Equal(11, Get<ComboBox>(form, "button3").Items.Count);
+                Assert.Equal(8, Get<ComboBox>(form, "cmbShutdownAction").Items.Count);
+                Assert.Equal(11, Get<ComboBox>(form, "cmbFormat").Items.Count);
                 Assert.Equal(9, Get<ToolStripMenuItem>(form, "linksToolStripMenuItem").DropDownItems.Count);
                 ToolStripItemCollection priorities = Get<ToolStripMenuItem>(form, "priorityToolStripMenuItem").DropDownItems;
                 for (int i = 0; i < 6; i++)
@@ -41,7 +41,7 @@ namespace Tests
 
                 form.Show();
 
-                Assert.Equal(8, Get<ComboBox>(form, "cmbBitrate").Items.Count);
+                Assert.Equal(8, Get<ComboBox>(form, "cmbShutdownAction").Items.Count);
             }
         }
     }
