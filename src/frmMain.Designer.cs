@@ -15,7 +15,7 @@ namespace FreeFLACToMP3Converter4dots
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             this.SelectFileDialog = new System.Windows.Forms.OpenFileDialog();
-            this.t_Timer = new System.Windows.Forms.Timer(this.components);
+            this.pingTimer = new System.Windows.Forms.Timer(this.components);
             this.selectFolder = new System.Windows.Forms.FolderBrowserDialog();
             this.notifyIcon_MainForm = new System.Windows.Forms.NotifyIcon(this.components);
             this.mnuGrid = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -32,20 +32,20 @@ namespace FreeFLACToMP3Converter4dots
             this.tagColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.notesColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Length = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.pChecker = new System.Windows.Forms.Timer(this.components);
+            this.statusTimer = new System.Windows.Forms.Timer(this.components);
             this.pCounter = new System.Diagnostics.PerformanceCounter();
             this.tltpMain = new System.Windows.Forms.ToolTip(this.components);
             this.btnOptions = new System.Windows.Forms.Button();
             this.lblFormats = new System.Windows.Forms.Label();
             this.lblProgramName = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.progressBar1 = new MediaSlider.MediaSlider();
+            this.volumeSlider = new MediaSlider.MediaSlider();
             this.btnPlayerMute = new GlowButton.GlowButton();
             this.btnPlayerPause = new GlowButton.GlowButton();
             this.btnPlayerPlay = new GlowButton.GlowButton();
-            this.btnPlayerPrevious = new GlowButton.GlowButton();
-            this.btnPlayerStop = new GlowButton.GlowButton();
-            this.volume1 = new MediaSlider.MediaSlider();
+            this.btnPlayerForward = new GlowButton.GlowButton();
+            this.btnPlayerRewind = new GlowButton.GlowButton();
+            this.sliderProgress = new MediaSlider.MediaSlider();
             this.lblElapsed = new System.Windows.Forms.Label();
             this.btnOpenFileLocation = new System.Windows.Forms.Button();
             this.cmbShutdownAction = new System.Windows.Forms.ComboBox();
@@ -109,7 +109,7 @@ namespace FreeFLACToMP3Converter4dots
             this.worker = new System.ComponentModel.BackgroundWorker();
             this.lblDestFolder = new System.Windows.Forms.Label();
             this.lblMt = new System.Windows.Forms.Label();
-            this.t_slider = new System.Windows.Forms.Timer(this.components);
+            this.playbackTimer = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.pCounter)).BeginInit();
             this.panel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgFiles)).BeginInit();
@@ -123,11 +123,11 @@ namespace FreeFLACToMP3Converter4dots
             // 
             this.SelectFileDialog.FileName = StringTable.ReadString(9359);
             // 
-            // t_Timer
+            // pingTimer
             // 
-            this.t_Timer.Enabled = true;
-            this.t_Timer.Interval = 1000;
-            this.t_Timer.Tick += new System.EventHandler(this.OnPingTimerTick);
+            this.pingTimer.Enabled = true;
+            this.pingTimer.Interval = 1000;
+            this.pingTimer.Tick += new System.EventHandler(this.OnPingTimerTick);
             // 
             // notifyIcon_MainForm
             // 
@@ -247,11 +247,11 @@ namespace FreeFLACToMP3Converter4dots
             this.Length.ReadOnly = true;
             this.Length.Width = 79;
             // 
-            // pChecker
+            // statusTimer
             // 
-            this.pChecker.Enabled = true;
-            this.pChecker.Interval = 1000;
-            this.pChecker.Tick += new System.EventHandler(this.OnStatusTimerTick);
+            this.statusTimer.Enabled = true;
+            this.statusTimer.Interval = 1000;
+            this.statusTimer.Tick += new System.EventHandler(this.OnStatusTimerTick);
             // 
             // pCounter
             // 
@@ -298,64 +298,64 @@ namespace FreeFLACToMP3Converter4dots
             // 
             this.panel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.panel2.BackColor = System.Drawing.Color.Black;
-            this.panel2.Controls.Add(this.progressBar1);
+            this.panel2.Controls.Add(this.volumeSlider);
             this.panel2.Controls.Add(this.btnPlayerMute);
             this.panel2.Controls.Add(this.btnPlayerPause);
             this.panel2.Controls.Add(this.btnPlayerPlay);
-            this.panel2.Controls.Add(this.btnPlayerPrevious);
-            this.panel2.Controls.Add(this.btnPlayerStop);
-            this.panel2.Controls.Add(this.volume1);
+            this.panel2.Controls.Add(this.btnPlayerForward);
+            this.panel2.Controls.Add(this.btnPlayerRewind);
+            this.panel2.Controls.Add(this.sliderProgress);
             this.panel2.Controls.Add(this.lblElapsed);
             this.panel2.Location = new System.Drawing.Point(609, 335);
             this.panel2.Name = StringTable.ReadString(10594);
             this.panel2.Size = new System.Drawing.Size(409, 100);
             this.panel2.TabIndex = 82;
             // 
-            // progressBar1
+            // volumeSlider
             // 
-            this.progressBar1.Animated = false;
-            this.progressBar1.AnimationSize = 0.2F;
-            this.progressBar1.AnimationSpeed = MediaSlider.MediaSlider.AnimateSpeed.Normal;
-            this.progressBar1.AutoScrollMargin = new System.Drawing.Size(0, 0);
-            this.progressBar1.AutoScrollMinSize = new System.Drawing.Size(0, 0);
-            this.progressBar1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
-            this.progressBar1.BackGroundImage = null;
-            this.progressBar1.ButtonAccentColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
-            this.progressBar1.ButtonBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.progressBar1.ButtonColor = System.Drawing.Color.Black;
-            this.progressBar1.ButtonCornerRadius = ((uint)(4u));
-            this.progressBar1.ButtonSize = new System.Drawing.Size(12, 12);
-            this.progressBar1.ButtonStyle = MediaSlider.MediaSlider.ButtonType.Round;
-            this.progressBar1.ContextMenuStrip = null;
-            this.progressBar1.IsForRangeSelect = false;
-            this.progressBar1.IsForShowSegment = false;
-            this.progressBar1.LargeChange = 2;
-            this.progressBar1.Location = new System.Drawing.Point(288, 17);
-            this.progressBar1.Margin = new System.Windows.Forms.Padding(0);
-            this.progressBar1.Maximum = 255;
-            this.progressBar1.Minimum = 0;
-            this.progressBar1.Name = StringTable.ReadString(988);
-            this.progressBar1.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            this.progressBar1.RangeEndPixels = 9;
-            this.progressBar1.RangeStartPixels = 8;
-            this.progressBar1.ShowButtonOnHover = false;
-            this.progressBar1.Size = new System.Drawing.Size(75, 24);
-            this.progressBar1.SliderFlyOut = MediaSlider.MediaSlider.FlyOutStyle.None;
-            this.progressBar1.SmallChange = 1;
-            this.progressBar1.SmoothScrolling = true;
-            this.progressBar1.TabIndex = 74;
-            this.progressBar1.TickColor = System.Drawing.Color.DarkGray;
-            this.progressBar1.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.progressBar1.TickType = MediaSlider.MediaSlider.TickMode.Standard;
-            this.progressBar1.TrackBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(160)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.progressBar1.TrackDepth = 4;
-            this.progressBar1.TrackFillColor = System.Drawing.Color.Transparent;
-            this.progressBar1.TrackProgressColor = System.Drawing.Color.LightSkyBlue;
-            this.progressBar1.TrackShadow = true;
-            this.progressBar1.TrackShadowColor = System.Drawing.Color.DarkGray;
-            this.progressBar1.TrackStyle = MediaSlider.MediaSlider.TrackType.Progress;
-            this.progressBar1.Value = 127;
-            this.progressBar1.ValueChanged += new MediaSlider.MediaSlider.ValueChangedDelegate(this.progressBar1_ValueChanged);
+            this.volumeSlider.Animated = false;
+            this.volumeSlider.AnimationSize = 0.2F;
+            this.volumeSlider.AnimationSpeed = MediaSlider.MediaSlider.AnimateSpeed.Normal;
+            this.volumeSlider.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.volumeSlider.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.volumeSlider.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
+            this.volumeSlider.BackGroundImage = null;
+            this.volumeSlider.ButtonAccentColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
+            this.volumeSlider.ButtonBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.volumeSlider.ButtonColor = System.Drawing.Color.Black;
+            this.volumeSlider.ButtonCornerRadius = ((uint)(4u));
+            this.volumeSlider.ButtonSize = new System.Drawing.Size(12, 12);
+            this.volumeSlider.ButtonStyle = MediaSlider.MediaSlider.ButtonType.Round;
+            this.volumeSlider.ContextMenuStrip = null;
+            this.volumeSlider.IsForRangeSelect = false;
+            this.volumeSlider.IsForShowSegment = false;
+            this.volumeSlider.LargeChange = 2;
+            this.volumeSlider.Location = new System.Drawing.Point(288, 17);
+            this.volumeSlider.Margin = new System.Windows.Forms.Padding(0);
+            this.volumeSlider.Maximum = 255;
+            this.volumeSlider.Minimum = 0;
+            this.volumeSlider.Name = StringTable.ReadString(988);
+            this.volumeSlider.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.volumeSlider.RangeEndPixels = 9;
+            this.volumeSlider.RangeStartPixels = 8;
+            this.volumeSlider.ShowButtonOnHover = false;
+            this.volumeSlider.Size = new System.Drawing.Size(75, 24);
+            this.volumeSlider.SliderFlyOut = MediaSlider.MediaSlider.FlyOutStyle.None;
+            this.volumeSlider.SmallChange = 1;
+            this.volumeSlider.SmoothScrolling = true;
+            this.volumeSlider.TabIndex = 74;
+            this.volumeSlider.TickColor = System.Drawing.Color.DarkGray;
+            this.volumeSlider.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.volumeSlider.TickType = MediaSlider.MediaSlider.TickMode.Standard;
+            this.volumeSlider.TrackBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(160)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.volumeSlider.TrackDepth = 4;
+            this.volumeSlider.TrackFillColor = System.Drawing.Color.Transparent;
+            this.volumeSlider.TrackProgressColor = System.Drawing.Color.LightSkyBlue;
+            this.volumeSlider.TrackShadow = true;
+            this.volumeSlider.TrackShadowColor = System.Drawing.Color.DarkGray;
+            this.volumeSlider.TrackStyle = MediaSlider.MediaSlider.TrackType.Progress;
+            this.volumeSlider.Value = 127;
+            this.volumeSlider.ValueChanged += new MediaSlider.MediaSlider.ValueChangedDelegate(this.volumeSlider_ValueChanged);
             // 
             // btnPlayerMute
             // 
@@ -384,7 +384,7 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerMute.Size = new System.Drawing.Size(20, 31);
             this.btnPlayerMute.TabIndex = 81;
             this.btnPlayerMute.Tag = StringTable.ReadString(1067);
-            this.btnPlayerMute.Click += new System.EventHandler(this.progressBar1_ValueChanged);
+            this.btnPlayerMute.Click += new System.EventHandler(this.volumeSlider_ValueChanged);
             this.btnPlayerMute.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnIdleHandler);
             // 
             // btnPlayerPause
@@ -447,113 +447,113 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerPlay.Tag = StringTable.ReadString(1209);
             this.btnPlayerPlay.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnPlayerPlay_MouseClick);
             // 
-            // btnPlayerPrevious
+            // btnPlayerForward
             // 
-            this.btnPlayerPrevious.AutoScrollMargin = new System.Drawing.Size(0, 0);
-            this.btnPlayerPrevious.AutoScrollMinSize = new System.Drawing.Size(0, 0);
-            this.btnPlayerPrevious.AutoSize = true;
-            this.btnPlayerPrevious.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
-            this.btnPlayerPrevious.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.ReadString(1230))));
-            this.btnPlayerPrevious.Checked = false;
-            this.btnPlayerPrevious.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
-            this.btnPlayerPrevious.CheckStyle = GlowButton.GlowButton.CheckedStyle.None;
-            this.btnPlayerPrevious.ContextMenuStrip = null;
-            this.btnPlayerPrevious.Enabled = false;
-            this.btnPlayerPrevious.FocusedMask = false;
-            this.btnPlayerPrevious.FocusOnHover = false;
-            this.btnPlayerPrevious.Image = Properties.Resources.ff;
-            this.btnPlayerPrevious.ImageCheckedColor = System.Drawing.Color.SteelBlue;
-            this.btnPlayerPrevious.ImageDisabledColor = System.Drawing.Color.Transparent;
-            this.btnPlayerPrevious.ImageFocusedColor = System.Drawing.Color.SkyBlue;
-            this.btnPlayerPrevious.ImageGlowColor = System.Drawing.Color.SteelBlue;
-            this.btnPlayerPrevious.ImageGlowFactor = 2;
-            this.btnPlayerPrevious.ImageHoverColor = System.Drawing.Color.LightSkyBlue;
-            this.btnPlayerPrevious.ImageMirror = true;
-            this.btnPlayerPrevious.ImagePressedColor = System.Drawing.Color.SteelBlue;
-            this.btnPlayerPrevious.Location = new System.Drawing.Point(70, 18);
-            this.btnPlayerPrevious.Name = StringTable.ReadString(1291);
-            this.btnPlayerPrevious.Size = new System.Drawing.Size(19, 29);
-            this.btnPlayerPrevious.TabIndex = 77;
-            this.btnPlayerPrevious.Tag = StringTable.ReadString(1320);
-            this.btnPlayerPrevious.Click += new System.EventHandler(this.SeekForward);
+            this.btnPlayerForward.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.btnPlayerForward.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.btnPlayerForward.AutoSize = true;
+            this.btnPlayerForward.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
+            this.btnPlayerForward.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.ReadString(1230))));
+            this.btnPlayerForward.Checked = false;
+            this.btnPlayerForward.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
+            this.btnPlayerForward.CheckStyle = GlowButton.GlowButton.CheckedStyle.None;
+            this.btnPlayerForward.ContextMenuStrip = null;
+            this.btnPlayerForward.Enabled = false;
+            this.btnPlayerForward.FocusedMask = false;
+            this.btnPlayerForward.FocusOnHover = false;
+            this.btnPlayerForward.Image = Properties.Resources.ff;
+            this.btnPlayerForward.ImageCheckedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerForward.ImageDisabledColor = System.Drawing.Color.Transparent;
+            this.btnPlayerForward.ImageFocusedColor = System.Drawing.Color.SkyBlue;
+            this.btnPlayerForward.ImageGlowColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerForward.ImageGlowFactor = 2;
+            this.btnPlayerForward.ImageHoverColor = System.Drawing.Color.LightSkyBlue;
+            this.btnPlayerForward.ImageMirror = true;
+            this.btnPlayerForward.ImagePressedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerForward.Location = new System.Drawing.Point(70, 18);
+            this.btnPlayerForward.Name = StringTable.ReadString(1291);
+            this.btnPlayerForward.Size = new System.Drawing.Size(19, 29);
+            this.btnPlayerForward.TabIndex = 77;
+            this.btnPlayerForward.Tag = StringTable.ReadString(1320);
+            this.btnPlayerForward.Click += new System.EventHandler(this.SeekForward);
             // 
-            // btnPlayerStop
+            // btnPlayerRewind
             // 
-            this.btnPlayerStop.AutoScrollMargin = new System.Drawing.Size(0, 0);
-            this.btnPlayerStop.AutoScrollMinSize = new System.Drawing.Size(0, 0);
-            this.btnPlayerStop.AutoSize = true;
-            this.btnPlayerStop.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
-            this.btnPlayerStop.Checked = false;
-            this.btnPlayerStop.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
-            this.btnPlayerStop.CheckStyle = GlowButton.GlowButton.CheckedStyle.None;
-            this.btnPlayerStop.ContextMenuStrip = null;
-            this.btnPlayerStop.Enabled = false;
-            this.btnPlayerStop.FocusedMask = false;
-            this.btnPlayerStop.FocusOnHover = false;
-            this.btnPlayerStop.Image = Properties.Resources.fr;
-            this.btnPlayerStop.ImageCheckedColor = System.Drawing.Color.SteelBlue;
-            this.btnPlayerStop.ImageDisabledColor = System.Drawing.Color.Transparent;
-            this.btnPlayerStop.ImageFocusedColor = System.Drawing.Color.SkyBlue;
-            this.btnPlayerStop.ImageGlowColor = System.Drawing.Color.SteelBlue;
-            this.btnPlayerStop.ImageGlowFactor = 2;
-            this.btnPlayerStop.ImageHoverColor = System.Drawing.Color.LightSkyBlue;
-            this.btnPlayerStop.ImageMirror = true;
-            this.btnPlayerStop.ImagePressedColor = System.Drawing.Color.SteelBlue;
-            this.btnPlayerStop.Location = new System.Drawing.Point(15, 18);
-            this.btnPlayerStop.Name = StringTable.ReadString(1345);
-            this.btnPlayerStop.Size = new System.Drawing.Size(19, 29);
-            this.btnPlayerStop.TabIndex = 76;
-            this.btnPlayerStop.Tag = StringTable.ReadString(1364);
-            this.btnPlayerStop.Click += new System.EventHandler(this.SeekBackward);
+            this.btnPlayerRewind.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.btnPlayerRewind.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.btnPlayerRewind.AutoSize = true;
+            this.btnPlayerRewind.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(31)))), ((int)(((byte)(31)))));
+            this.btnPlayerRewind.Checked = false;
+            this.btnPlayerRewind.CheckedBorderColor = System.Drawing.Color.WhiteSmoke;
+            this.btnPlayerRewind.CheckStyle = GlowButton.GlowButton.CheckedStyle.None;
+            this.btnPlayerRewind.ContextMenuStrip = null;
+            this.btnPlayerRewind.Enabled = false;
+            this.btnPlayerRewind.FocusedMask = false;
+            this.btnPlayerRewind.FocusOnHover = false;
+            this.btnPlayerRewind.Image = Properties.Resources.fr;
+            this.btnPlayerRewind.ImageCheckedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerRewind.ImageDisabledColor = System.Drawing.Color.Transparent;
+            this.btnPlayerRewind.ImageFocusedColor = System.Drawing.Color.SkyBlue;
+            this.btnPlayerRewind.ImageGlowColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerRewind.ImageGlowFactor = 2;
+            this.btnPlayerRewind.ImageHoverColor = System.Drawing.Color.LightSkyBlue;
+            this.btnPlayerRewind.ImageMirror = true;
+            this.btnPlayerRewind.ImagePressedColor = System.Drawing.Color.SteelBlue;
+            this.btnPlayerRewind.Location = new System.Drawing.Point(15, 18);
+            this.btnPlayerRewind.Name = StringTable.ReadString(1345);
+            this.btnPlayerRewind.Size = new System.Drawing.Size(19, 29);
+            this.btnPlayerRewind.TabIndex = 76;
+            this.btnPlayerRewind.Tag = StringTable.ReadString(1364);
+            this.btnPlayerRewind.Click += new System.EventHandler(this.SeekBackward);
             // 
-            // volume1
+            // sliderProgress
             // 
-            this.volume1.Animated = false;
-            this.volume1.AnimationSize = 0.2F;
-            this.volume1.AnimationSpeed = MediaSlider.MediaSlider.AnimateSpeed.Normal;
-            this.volume1.AutoScrollMargin = new System.Drawing.Size(0, 0);
-            this.volume1.AutoScrollMinSize = new System.Drawing.Size(0, 0);
-            this.volume1.BackColor = System.Drawing.Color.Transparent;
-            this.volume1.BackGroundImage = null;
-            this.volume1.ButtonAccentColor = System.Drawing.Color.LightSkyBlue;
-            this.volume1.ButtonBorderColor = System.Drawing.Color.SteelBlue;
-            this.volume1.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(131)))), ((int)(((byte)(235)))));
-            this.volume1.ButtonCornerRadius = ((uint)(6u));
-            this.volume1.ButtonSize = new System.Drawing.Size(14, 8);
-            this.volume1.ButtonStyle = MediaSlider.MediaSlider.ButtonType.RoundedRectInline;
-            this.volume1.ContextMenuStrip = null;
-            this.volume1.IsForRangeSelect = false;
-            this.volume1.IsForShowSegment = false;
-            this.volume1.LargeChange = 2;
-            this.volume1.Location = new System.Drawing.Point(4, 4);
-            this.volume1.Margin = new System.Windows.Forms.Padding(0);
-            this.volume1.Maximum = 10;
-            this.volume1.Minimum = 0;
-            this.volume1.Name = StringTable.ReadString(1379);
-            this.volume1.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            this.volume1.RangeEndPixels = 9;
-            this.volume1.RangeStartPixels = 8;
-            this.volume1.ShowButtonOnHover = false;
-            this.volume1.Size = new System.Drawing.Size(396, 10);
-            this.volume1.SliderFlyOut = MediaSlider.MediaSlider.FlyOutStyle.None;
-            this.volume1.SmallChange = 1;
-            this.volume1.SmoothScrolling = true;
-            this.volume1.TabIndex = 75;
-            this.volume1.TickColor = System.Drawing.Color.DarkGray;
-            this.volume1.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.volume1.TickType = MediaSlider.MediaSlider.TickMode.Standard;
-            this.volume1.TrackBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(160)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.volume1.TrackDepth = 4;
-            this.volume1.TrackFillColor = System.Drawing.Color.Transparent;
-            this.volume1.TrackProgressColor = System.Drawing.Color.LightSkyBlue;
-            this.volume1.TrackShadow = true;
-            this.volume1.TrackShadowColor = System.Drawing.Color.DarkGray;
-            this.volume1.TrackStyle = MediaSlider.MediaSlider.TrackType.Progress;
-            this.volume1.Value = 0;
-            this.volume1.ValueChanged += new MediaSlider.MediaSlider.ValueChangedDelegate(this.OnPlaybackFinished);
-            this.volume1.Scroll += new System.Windows.Forms.ScrollEventHandler(this.OnSliderScroll);
-            this.volume1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnSliderMouseDown);
-            this.volume1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnSliderMouseUp);
+            this.sliderProgress.Animated = false;
+            this.sliderProgress.AnimationSize = 0.2F;
+            this.sliderProgress.AnimationSpeed = MediaSlider.MediaSlider.AnimateSpeed.Normal;
+            this.sliderProgress.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.sliderProgress.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.sliderProgress.BackColor = System.Drawing.Color.Transparent;
+            this.sliderProgress.BackGroundImage = null;
+            this.sliderProgress.ButtonAccentColor = System.Drawing.Color.LightSkyBlue;
+            this.sliderProgress.ButtonBorderColor = System.Drawing.Color.SteelBlue;
+            this.sliderProgress.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(131)))), ((int)(((byte)(235)))));
+            this.sliderProgress.ButtonCornerRadius = ((uint)(6u));
+            this.sliderProgress.ButtonSize = new System.Drawing.Size(14, 8);
+            this.sliderProgress.ButtonStyle = MediaSlider.MediaSlider.ButtonType.RoundedRectInline;
+            this.sliderProgress.ContextMenuStrip = null;
+            this.sliderProgress.IsForRangeSelect = false;
+            this.sliderProgress.IsForShowSegment = false;
+            this.sliderProgress.LargeChange = 2;
+            this.sliderProgress.Location = new System.Drawing.Point(4, 4);
+            this.sliderProgress.Margin = new System.Windows.Forms.Padding(0);
+            this.sliderProgress.Maximum = 10;
+            this.sliderProgress.Minimum = 0;
+            this.sliderProgress.Name = StringTable.ReadString(1379);
+            this.sliderProgress.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.sliderProgress.RangeEndPixels = 9;
+            this.sliderProgress.RangeStartPixels = 8;
+            this.sliderProgress.ShowButtonOnHover = false;
+            this.sliderProgress.Size = new System.Drawing.Size(396, 10);
+            this.sliderProgress.SliderFlyOut = MediaSlider.MediaSlider.FlyOutStyle.None;
+            this.sliderProgress.SmallChange = 1;
+            this.sliderProgress.SmoothScrolling = true;
+            this.sliderProgress.TabIndex = 75;
+            this.sliderProgress.TickColor = System.Drawing.Color.DarkGray;
+            this.sliderProgress.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.sliderProgress.TickType = MediaSlider.MediaSlider.TickMode.Standard;
+            this.sliderProgress.TrackBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(160)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.sliderProgress.TrackDepth = 4;
+            this.sliderProgress.TrackFillColor = System.Drawing.Color.Transparent;
+            this.sliderProgress.TrackProgressColor = System.Drawing.Color.LightSkyBlue;
+            this.sliderProgress.TrackShadow = true;
+            this.sliderProgress.TrackShadowColor = System.Drawing.Color.DarkGray;
+            this.sliderProgress.TrackStyle = MediaSlider.MediaSlider.TrackType.Progress;
+            this.sliderProgress.Value = 0;
+            this.sliderProgress.ValueChanged += new MediaSlider.MediaSlider.ValueChangedDelegate(this.sliderProgress_ValueChanged);
+            this.sliderProgress.Scroll += new System.Windows.Forms.ScrollEventHandler(this.OnSliderScroll);
+            this.sliderProgress.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnSliderMouseDown);
+            this.sliderProgress.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnSliderMouseUp);
             // 
             // lblElapsed
             // 
@@ -1231,10 +1231,10 @@ namespace FreeFLACToMP3Converter4dots
             this.lblMt.Text = StringTable.ReadString(13605);
             this.lblMt.Visible = false;
             // 
-            // t_slider
+            // playbackTimer
             // 
-            this.t_slider.Interval = 1000;
-            this.t_slider.Tick += new System.EventHandler(this.OnPlaybackTick);
+            this.playbackTimer.Interval = 1000;
+            this.playbackTimer.Tick += new System.EventHandler(this.OnPlaybackTick);
             // 
             // frmMain
             // 

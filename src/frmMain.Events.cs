@@ -268,34 +268,34 @@ namespace FreeFLACToMP3Converter4dots
             if (dgFiles.CurrentRow == null)
                 return;
 
-            if (conversionMode == ConvertMode.Average)
+            if (playerMode == ConvertMode.Average)
             {
                 inputPath = dgFiles.CurrentRow.Cells["FullName"].Value.ToString();
-                RunConverter();
-                volume1.Maximum = (int)dgFiles.CurrentRow.Cells["nDuration"].Value;
-                conversionMode = ConvertMode.Constant;
-                t_slider.Start();
-                btnPlayerPrevious.Enabled = true;
-                btnPlayerStop.Enabled = true;
+                StartPlayer();
+                sliderProgress.Maximum = (int)dgFiles.CurrentRow.Cells["nDuration"].Value;
+                playerMode = ConvertMode.Constant;
+                playbackTimer.Start();
+                btnPlayerForward.Enabled = true;
+                btnPlayerRewind.Enabled = true;
             }
-            else if (conversionMode == ConvertMode.Constant)
+            else if (playerMode == ConvertMode.Constant)
             {
                 SendCommand("Pause");
-                conversionMode = ConvertMode.Variable;
+                playerMode = ConvertMode.Variable;
             }
             else
             {
                 SendCommand("Play");
-                conversionMode = ConvertMode.Constant;
+                playerMode = ConvertMode.Constant;
             }
         }
 
         /// <summary>
         /// Sends the volume slider's value, or 0 while mute is checked.
         /// </summary>
-        private void progressBar1_ValueChanged(object sender, EventArgs e)
+        private void volumeSlider_ValueChanged(object sender, EventArgs e)
         {
-            SendCommand(Resources.StringTable.ReadString(1900) + (btnPlayerMute.Checked ? 0 : progressBar1.Value));
+            SendCommand(Resources.StringTable.ReadString(1900) + (btnPlayerMute.Checked ? 0 : volumeSlider.Value));
         }
 
        
@@ -352,7 +352,7 @@ namespace FreeFLACToMP3Converter4dots
                 currentFile = dgFiles.CurrentRow.Cells["FullName"].Value.ToString();
 
                 DataRowView dr = (DataRowView)dgFiles.CurrentRow.DataBoundItem;
-                volume1.Value = 0;
+                sliderProgress.Value = 0;
 
             }
 
@@ -434,12 +434,12 @@ namespace FreeFLACToMP3Converter4dots
         /// </summary>
         void OnPlaybackTick(object sender, EventArgs e)
         {
-            if (conversionMode == ConvertMode.Constant)
+            if (playerMode == ConvertMode.Constant)
             {
-                if (volume1.Value + 1 <= volume1.Maximum)
+                if (sliderProgress.Value + 1 <= sliderProgress.Maximum)
                 {
-                    volume1.Value = volume1.Value + 1;
-                    TimeSpan time = new TimeSpan(0, 0, volume1.Value);
+                    sliderProgress.Value = sliderProgress.Value + 1;
+                    TimeSpan time = new TimeSpan(0, 0, sliderProgress.Value);
                     lblElapsed.Text = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00") + "/" + dgFiles.CurrentRow.Cells["Duration"].Value.ToString();
                 }
             }
@@ -452,18 +452,18 @@ namespace FreeFLACToMP3Converter4dots
         /// </summary>
         private void SeekForward(object sender, EventArgs e)
         {
-            int value = volume1.Value + 10;
-            if (volume1.Value + 10 > volume1.Maximum)
+            int value = sliderProgress.Value + 10;
+            if (sliderProgress.Value + 10 > sliderProgress.Maximum)
             {
-                value = volume1.Maximum;
+                value = sliderProgress.Maximum;
             }
             string addPlay = "";
-            if (conversionMode == ConvertMode.Variable)
+            if (playerMode == ConvertMode.Variable)
             {
                 addPlay = "Play";
             }
             SendCommand(addPlay + Resources.StringTable.ReadString(7707));
-            volume1.Value = value;
+            sliderProgress.Value = value;
         }
 
         /// <summary>
@@ -471,18 +471,18 @@ namespace FreeFLACToMP3Converter4dots
         /// </summary>
         private void SeekBackward(object sender, EventArgs e)
         {
-            int value = volume1.Value - 10;
-            if (volume1.Value - 10 < 0)
+            int value = sliderProgress.Value - 10;
+            if (sliderProgress.Value - 10 < 0)
             {
                 value = 0;
             }
             string addPlay = "";
-            if (conversionMode == ConvertMode.Variable)
+            if (playerMode == ConvertMode.Variable)
             {
                 addPlay = "Play";
             }
             bool flag = SendCommand(addPlay + Resources.StringTable.ReadString(7726));
-            volume1.Value = value;
+            sliderProgress.Value = value;
         }
                      
 
@@ -490,18 +490,18 @@ namespace FreeFLACToMP3Converter4dots
         /// A new position is sent only while the user drags the slider and playback is active.
         /// StopPlayback sets Average mode, which blocks this. Reaching Maximum ends playback.
         /// </summary>
-        private void OnPlaybackFinished(object sender, EventArgs e)
+        private void sliderProgress_ValueChanged(object sender, EventArgs e)
         {
-            if (isSliderDragging && conversionMode != ConvertMode.Average)
+            if (isSliderDragging && playerMode != ConvertMode.Average)
             {
                 string addPlay = "";
-                if (conversionMode == ConvertMode.Variable)
+                if (playerMode == ConvertMode.Variable)
                 {
                     addPlay = "Play";
                 }
-                SendCommand(addPlay + "Pos=" + volume1.Value.ToString() + Resources.StringTable.ReadString(7758));
+                SendCommand(addPlay + "Pos=" + sliderProgress.Value.ToString() + Resources.StringTable.ReadString(7758));
             }
-            if (volume1.Value == volume1.Maximum)
+            if (sliderProgress.Value == sliderProgress.Maximum)
             {
                 StopPlayback(null, null);
             }
@@ -527,11 +527,11 @@ namespace FreeFLACToMP3Converter4dots
         private void StopPlayback(object sender, EventArgs e)
         {
             bool flag = SendCommand("Close");
-            volume1.Value = 0;
+            sliderProgress.Value = 0;
             btnPlayerPlay.Image = Properties.Resources.play;
-            conversionMode = ConvertMode.Average;
-            btnPlayerPrevious.Enabled = false;
-            btnPlayerStop.Enabled = false;
+            playerMode = ConvertMode.Average;
+            btnPlayerForward.Enabled = false;
+            btnPlayerRewind.Enabled = false;
         }
 
         private void OnIdleHandler(object sender, EventArgs e)

@@ -107,8 +107,8 @@ namespace FreeFLACToMP3Converter4dots
 			
 			// Maximum is set before Value so that 70 falls inside the allowed range when it is
 			// assigned.
-			progressBar1.Maximum = 100;
-			progressBar1.Value = 70;
+			volumeSlider.Maximum = 100;
+			volumeSlider.Value = 70;
 			
 			createLinkMenuItems();
 			

@@ -33,16 +33,16 @@ namespace FreeFLACToMP3Converter4dots
         private System.Windows.Forms.Label lblProgramName;
         private System.Windows.Forms.Button btnBrowseOutputDir;
         private System.Windows.Forms.ToolStripButton toolStripAddFolder;
-        private MediaSlider.MediaSlider progressBar1;
+        private MediaSlider.MediaSlider volumeSlider;
         private GlowButton.GlowButton btnPlayerMute;
         private GlowButton.GlowButton btnPlayerPause;
         private GlowButton.GlowButton btnPlayerPlay;
-        private GlowButton.GlowButton btnPlayerStop;
-        private GlowButton.GlowButton btnPlayerPrevious;
-        private MediaSlider.MediaSlider volume1;
+        private GlowButton.GlowButton btnPlayerRewind;
+        private GlowButton.GlowButton btnPlayerForward;
+        private MediaSlider.MediaSlider sliderProgress;
         private System.Windows.Forms.Label lblElapsed;
         private System.Windows.Forms.Panel panel2;
-        private System.Windows.Forms.Timer t_Timer;
+        private System.Windows.Forms.Timer pingTimer;
         private System.Windows.Forms.FolderBrowserDialog selectFolder;
         private System.Windows.Forms.ComboBox cmbFolder;
         private System.Windows.Forms.ToolStripMenuItem addFilesToolStripMenuItem1;
@@ -52,7 +52,7 @@ namespace FreeFLACToMP3Converter4dots
         private System.Windows.Forms.ContextMenuStrip mnuGrid;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Label lblMt;
-        private System.Windows.Forms.Timer t_slider;
+        private System.Windows.Forms.Timer playbackTimer;
         private System.Diagnostics.PerformanceCounter pCounter;
         private System.Windows.Forms.Button btnOpenFileLocation;
         private System.Windows.Forms.ToolTip tltpMain;
@@ -95,7 +95,7 @@ namespace FreeFLACToMP3Converter4dots
         private System.Windows.Forms.DataGridViewTextBoxColumn notesColumn;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label lblDestFolder;
-        private System.Windows.Forms.Timer pChecker;
+        private System.Windows.Forms.Timer statusTimer;
         private System.Windows.Forms.ToolStripMenuItem addFilesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem addFolderToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
@@ -122,10 +122,10 @@ namespace FreeFLACToMP3Converter4dots
         bool isPaused = false;
         string lastMessage = "";
         public List<Process> lstProcessConvert = new List<Process>();
-        ConvertMode conversionMode = ConvertMode.Average;
+        ConvertMode playerMode = ConvertMode.Average;
         OutputMode outputMode = OutputMode.Channels;
-        Process converterProcess = null;
-        string converterArguments = "", converterPrefix = "";        
+        Process playerProcess = null;
+        string playerArguments = "", converterPrefix = "";        
 
         string inputPath = null;
         Process currentProcess = null;
@@ -144,18 +144,18 @@ namespace FreeFLACToMP3Converter4dots
         public frmMain()
         {
             InitializeComponent();
-            converterProcess = new Process();
-            converterProcess.StartInfo.FileName = StringTable.ReadString(7285);
+            playerProcess = new Process();
+            playerProcess.StartInfo.FileName = StringTable.ReadString(7285);
             // CreateNoWindow and redirection only take effect with UseShellExecute off, so the
             // program runs hidden and SendCommand can write to its input.
-            converterProcess.StartInfo.CreateNoWindow = true;
-            converterProcess.StartInfo.UseShellExecute = false;
-            converterProcess.StartInfo.RedirectStandardInput = true;
-            // These three pieces form the fixed argument prefix; RunConverter appends a separator
+            playerProcess.StartInfo.CreateNoWindow = true;
+            playerProcess.StartInfo.UseShellExecute = false;
+            playerProcess.StartInfo.RedirectStandardInput = true;
+            // These three pieces form the fixed argument prefix; StartPlayer appends a separator
             // and the input path on every start.
-            converterArguments = StringTable.ReadString(13638);
-            converterArguments += StringTable.ReadString(13707);
-            converterArguments += StringTable.ReadString(13770);
+            playerArguments = StringTable.ReadString(13638);
+            playerArguments += StringTable.ReadString(13707);
+            playerArguments += StringTable.ReadString(13770);
             // Reading Handle forces the window handle to be created here in the constructor.
             int hWnd = (int) this.Handle;
             fileTable.Columns.Add(StringTable.ReadString(1731));
@@ -289,10 +289,10 @@ namespace FreeFLACToMP3Converter4dots
         {            
             string file = StringTable.ReadString(1822);            
             inputPath = file;
-            RunConverter();
+            StartPlayer();
         }        
 
-        private void RunConverter()
+        private void StartPlayer()
         {
             // Nothing to run until a path has been set; this also makes the ping timer a no-op
             // before then.
@@ -301,7 +301,7 @@ namespace FreeFLACToMP3Converter4dots
             {
                 // Stops any running instance before the same Process object is started again; Kill
                 // throws if it was never started or has exited, which is ignored.
-                converterProcess.Kill();
+                playerProcess.Kill();
             }
             catch
             {
@@ -309,10 +309,10 @@ namespace FreeFLACToMP3Converter4dots
             try
             {
                 // The path is appended as is to the fixed prefix.
-                converterProcess.StartInfo.Arguments = converterArguments + StringTable.ReadString(1897) + inputPath;
-                converterProcess.Start();
+                playerProcess.StartInfo.Arguments = playerArguments + StringTable.ReadString(1897) + inputPath;
+                playerProcess.Start();
                 // The first command carries the slider's current value, sent right after start.
-                bool sucess = SendCommand(StringTable.ReadString(1900) + progressBar1.Value);
+                bool sucess = SendCommand(StringTable.ReadString(1900) + volumeSlider.Value);
             }
             catch (Exception ex)
             {
@@ -330,11 +330,11 @@ namespace FreeFLACToMP3Converter4dots
         {
             try
             {
-                if (!((converterProcess == null) ? true : converterProcess.HasExited))
+                if (!((playerProcess == null) ? true : playerProcess.HasExited))
                 {
                     // Process.StandardInput flushes after each write, so the command reaches the
                     // program at once.
-                    converterProcess.StandardInput.Write(cmd + StringTable.ReadString(1941));
+                    playerProcess.StandardInput.Write(cmd + StringTable.ReadString(1941));
                     return true;
                 }
                 return false;
@@ -352,7 +352,7 @@ namespace FreeFLACToMP3Converter4dots
             // Acts as a watchdog: a failed ping restarts the program with the last input path.
             if (!SendCommand(StringTable.ReadString(1944)))
             {
-                RunConverter();
+                StartPlayer();
             }
         }
 
@@ -369,7 +369,7 @@ namespace FreeFLACToMP3Converter4dots
             // null) still lets the other process be stopped.
             try
             {
-                converterProcess.Kill();
+                playerProcess.Kill();
             }
             catch
             {

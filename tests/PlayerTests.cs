@@ -11,7 +11,7 @@ namespace Tests
     {
         static MediaSlider.MediaSlider Seek(frmMain form)
         {
-            return Get<MediaSlider.MediaSlider>(form, "volume1");
+            return Get<MediaSlider.MediaSlider>(form, "sliderProgress");
         }
 
         [Fact]
@@ -20,19 +20,19 @@ namespace Tests
             using (frmMain form = Open())
             {
                 GlowButton.GlowButton play = Get<GlowButton.GlowButton>(form, "btnPlayerPlay");
-                Set(form, "conversionMode", ConvertMode.Constant);
+                Set(form, "playerMode", ConvertMode.Constant);
                 Seek(form).Maximum = 100;
                 Seek(form).Value = 50;
-                Get<GlowButton.GlowButton>(form, "btnPlayerPrevious").Enabled = true;
-                Get<GlowButton.GlowButton>(form, "btnPlayerStop").Enabled = true;
+                Get<GlowButton.GlowButton>(form, "btnPlayerForward").Enabled = true;
+                Get<GlowButton.GlowButton>(form, "btnPlayerRewind").Enabled = true;
                 play.Image = new Bitmap(1, 1);
 
                 Call(form, "StopPlayback", null, EventArgs.Empty);
 
-                Assert.Equal(ConvertMode.Average, Get<ConvertMode>(form, "conversionMode"));
+                Assert.Equal(ConvertMode.Average, Get<ConvertMode>(form, "playerMode"));
                 Assert.Equal(0, Seek(form).Value);
-                Assert.False(Get<GlowButton.GlowButton>(form, "btnPlayerPrevious").Enabled);
-                Assert.False(Get<GlowButton.GlowButton>(form, "btnPlayerStop").Enabled);
+                Assert.False(Get<GlowButton.GlowButton>(form, "btnPlayerForward").Enabled);
+                Assert.False(Get<GlowButton.GlowButton>(form, "btnPlayerRewind").Enabled);
                 Assert.Same(typeof(frmMain).Assembly.GetType("FreeFLACToMP3Converter4dots.Properties.Resources").GetField("play", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null), play.Image);
             }
         }
@@ -42,7 +42,7 @@ namespace Tests
         {
             using (frmMain form = Open())
             {
-                Set(form, "conversionMode", ConvertMode.Constant);
+                Set(form, "playerMode", ConvertMode.Constant);
                 Seek(form).Maximum = 100;
                 Seek(form).Value = 50;
 
@@ -58,7 +58,7 @@ namespace Tests
                 // Clamped at the end, the slider reaches its maximum, which stops playback.
                 Seek(form).Value = 95;
                 Call(form, "SeekForward", null, EventArgs.Empty);
-                Assert.Equal(ConvertMode.Average, Get<ConvertMode>(form, "conversionMode"));
+                Assert.Equal(ConvertMode.Average, Get<ConvertMode>(form, "playerMode"));
             }
         }
 
@@ -67,13 +67,13 @@ namespace Tests
         {
             using (frmMain form = Open())
             {
-                Set(form, "conversionMode", ConvertMode.Constant);
+                Set(form, "playerMode", ConvertMode.Constant);
                 Seek(form).Maximum = 100;
                 Call(form, "OnSliderMouseDown", null, null);
 
                 Seek(form).Value = 100;
 
-                Assert.Equal(ConvertMode.Average, Get<ConvertMode>(form, "conversionMode"));
+                Assert.Equal(ConvertMode.Average, Get<ConvertMode>(form, "playerMode"));
                 Assert.Equal(0, Seek(form).Value);
             }
         }
@@ -85,8 +85,8 @@ namespace Tests
             {
                 Call(form, "btnPlayerPlay_MouseClick", null, EventArgs.Empty);
 
-                Assert.Equal(ConvertMode.Average, Get<ConvertMode>(form, "conversionMode"));
-                Assert.False(Get<Timer>(form, "t_slider").Enabled);
+                Assert.Equal(ConvertMode.Average, Get<ConvertMode>(form, "playerMode"));
+                Assert.False(Get<Timer>(form, "playbackTimer").Enabled);
             }
         }
     }
