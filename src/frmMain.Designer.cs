@@ -133,13 +133,13 @@ namespace FreeFLACToMP3Converter4dots
             // 
             this.notifyIcon_MainForm.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.ReadString(9390))));
             this.notifyIcon_MainForm.Text = StringTable.ReadString(9423);
-            this.notifyIcon_MainForm.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnIdleHandler);
+            this.notifyIcon_MainForm.MouseClick += new System.Windows.Forms.MouseEventHandler(this.IgnoreEvent);
             // 
             // mnuGrid
             // 
             this.mnuGrid.Name = StringTable.ReadString(9446);
             this.mnuGrid.Size = new System.Drawing.Size(61, 4);
-            this.mnuGrid.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.OnIdleHandler);
+            this.mnuGrid.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.IgnoreEvent);
             // 
             // Column1
             // 
@@ -269,7 +269,7 @@ namespace FreeFLACToMP3Converter4dots
             this.btnOptions.TabIndex = 89;
             this.tltpMain.SetToolTip(this.btnOptions, StringTable.ReadString(10484));
             this.btnOptions.UseVisualStyleBackColor = true;
-            this.btnOptions.Click += new System.EventHandler(this.OnIdleHandler);
+            this.btnOptions.Click += new System.EventHandler(this.IgnoreEvent);
             // 
             // lblFormats
             // 
@@ -282,7 +282,7 @@ namespace FreeFLACToMP3Converter4dots
             this.lblFormats.Size = new System.Drawing.Size(64, 16);
             this.lblFormats.TabIndex = 90;
             this.lblFormats.Text = StringTable.ReadString(10564);
-            this.lblFormats.Click += new System.EventHandler(this.OnPlaceholderClick);
+            this.lblFormats.Click += new System.EventHandler(this.lblFormats_Click);
             // 
             // lblProgramName
             // 
@@ -385,7 +385,7 @@ namespace FreeFLACToMP3Converter4dots
             this.btnPlayerMute.TabIndex = 81;
             this.btnPlayerMute.Tag = StringTable.ReadString(1067);
             this.btnPlayerMute.Click += new System.EventHandler(this.volumeSlider_ValueChanged);
-            this.btnPlayerMute.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnIdleHandler);
+            this.btnPlayerMute.MouseClick += new System.Windows.Forms.MouseEventHandler(this.IgnoreEvent);
             // 
             // btnPlayerPause
             // 
@@ -591,7 +591,7 @@ namespace FreeFLACToMP3Converter4dots
             this.cmbShutdownAction.Name = StringTable.ReadString(10655);
             this.cmbShutdownAction.Size = new System.Drawing.Size(191, 24);
             this.cmbShutdownAction.TabIndex = 85;
-            this.cmbShutdownAction.SelectedIndexChanged += new System.EventHandler(this.OnIdleHandler);
+            this.cmbShutdownAction.SelectedIndexChanged += new System.EventHandler(this.IgnoreEvent);
             // 
             // cmbFolder
             // 
@@ -701,7 +701,7 @@ namespace FreeFLACToMP3Converter4dots
             this.dgFiles.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgFiles.Size = new System.Drawing.Size(602, 331);
             this.dgFiles.TabIndex = 3;
-            this.dgFiles.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnDataGridLoad);
+            this.dgFiles.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgFiles_CellContentClick);
             this.dgFiles.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.btnPlayerPlay_MouseClick);
             this.dgFiles.CurrentCellChanged += new System.EventHandler(this.OnSelectionChanged);
             this.dgFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.dgFiles_DragDrop);
@@ -844,7 +844,7 @@ namespace FreeFLACToMP3Converter4dots
             this.playSelectedToolStripMenuItem});
             this.contextMenuStrip1.Name = StringTable.ReadString(11171);
             this.contextMenuStrip1.Size = new System.Drawing.Size(192, 92);
-            this.contextMenuStrip1.Opening += new System.ComponentModel.CancelEventHandler(this.OnExportLogClick);
+            this.contextMenuStrip1.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStrip1_Opening);
             // 
             // addFilesToolStripMenuItem
             // 
@@ -1098,7 +1098,7 @@ namespace FreeFLACToMP3Converter4dots
             this.onlineWebsiteToolStripMenuItem.Name = StringTable.ReadString(12866);
             this.onlineWebsiteToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.onlineWebsiteToolStripMenuItem.Text = StringTable.ReadString(12951);
-            this.onlineWebsiteToolStripMenuItem.Click += new System.EventHandler(this.OnIdleHandler);
+            this.onlineWebsiteToolStripMenuItem.Click += new System.EventHandler(this.IgnoreEvent);
             // 
             // followUsOnTwitterToolStripMenuItem
             // 
@@ -1106,14 +1106,14 @@ namespace FreeFLACToMP3Converter4dots
             this.followUsOnTwitterToolStripMenuItem.Name = StringTable.ReadString(13010);
             this.followUsOnTwitterToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.followUsOnTwitterToolStripMenuItem.Text = StringTable.ReadString(13079);
-            this.followUsOnTwitterToolStripMenuItem.Click += new System.EventHandler(this.OnIdleHandler);
+            this.followUsOnTwitterToolStripMenuItem.Click += new System.EventHandler(this.IgnoreEvent);
             // 
             // checkForUpdatesOnlineToolStripMenuItem
             // 
             this.checkForUpdatesOnlineToolStripMenuItem.Name = StringTable.ReadString(13120);
             this.checkForUpdatesOnlineToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.checkForUpdatesOnlineToolStripMenuItem.Text = StringTable.ReadString(13191);
-            this.checkForUpdatesOnlineToolStripMenuItem.Click += new System.EventHandler(this.ExtraMenuItem_Click);
+            this.checkForUpdatesOnlineToolStripMenuItem.Click += new System.EventHandler(this.checkForUpdatesOnlineToolStripMenuItem_Click);
             // 
             // aboutToolStripMenuItem
             // 
@@ -1141,7 +1141,7 @@ namespace FreeFLACToMP3Converter4dots
             this.cmbFormat.Name = StringTable.ReadString(13368);
             this.cmbFormat.Size = new System.Drawing.Size(239, 23);
             this.cmbFormat.TabIndex = 91;
-            this.cmbFormat.SelectedIndexChanged += new System.EventHandler(this.OnIdleHandler);
+            this.cmbFormat.SelectedIndexChanged += new System.EventHandler(this.IgnoreEvent);
             // 
             // label18
             // 
@@ -1154,7 +1154,7 @@ namespace FreeFLACToMP3Converter4dots
             this.label18.Size = new System.Drawing.Size(61, 16);
             this.label18.TabIndex = 92;
             this.label18.Text = StringTable.ReadString(13400);
-            this.label18.Click += new System.EventHandler(this.OnUnusedClick);
+            this.label18.Click += new System.EventHandler(this.label18_Click);
             // 
             // comboBox1
             // 
@@ -1195,7 +1195,7 @@ namespace FreeFLACToMP3Converter4dots
             this.button1.TabIndex = 95;
             this.button1.Text = StringTable.ReadString(13501);
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.OnIdleHandler);
+            this.button1.Click += new System.EventHandler(this.IgnoreEvent);
             // 
             // worker
             // 

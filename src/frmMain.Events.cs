@@ -18,7 +18,7 @@ namespace FreeFLACToMP3Converter4dots
         #region methods
         void AddFileToList(string FileName)
         {
-            Process process2 = null;
+            Process probeProcess = null;
             try
             {
               
@@ -49,21 +49,21 @@ namespace FreeFLACToMP3Converter4dots
                 r["enabled"] = true;
 
 
-                process2 = new Process();
+                probeProcess = new Process();
 
-                process2.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "ffmpeg.exe";
-                process2.StartInfo.CreateNoWindow = true;
-                process2.StartInfo.UseShellExecute = false;
-                process2.StartInfo.RedirectStandardInput = true;
-                process2.StartInfo.RedirectStandardOutput = true;
+                probeProcess.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "ffmpeg.exe";
+                probeProcess.StartInfo.CreateNoWindow = true;
+                probeProcess.StartInfo.UseShellExecute = false;
+                probeProcess.StartInfo.RedirectStandardInput = true;
+                probeProcess.StartInfo.RedirectStandardOutput = true;
                 // Only an input is given, with no output, so ffmpeg just prints the stream details
                 // that MediaInfoFromFFmpeg and the duration lookup read.
-                process2.StartInfo.Arguments = " -i \"" + FileName + "\"";
-                bool flag = process2.Start();
-                process2.WaitForExit();
+                probeProcess.StartInfo.Arguments = " -i \"" + FileName + "\"";
+                bool flag = probeProcess.Start();
+                probeProcess.WaitForExit();
 
 
-                string text = process2.StandardOutput.ReadToEnd();
+                string text = probeProcess.StandardOutput.ReadToEnd();
 
                 MediaInfo m = MediaInfoFromFFmpeg(FileName, text);
                
@@ -125,8 +125,8 @@ namespace FreeFLACToMP3Converter4dots
 
                 // The process was already waited on, so Kill runs only if it is somehow still
                 // alive. It is disposed either way, in the finally block.
-                if (process2.HasExited == false)
-                    process2.Kill();
+                if (probeProcess.HasExited == false)
+                    probeProcess.Kill();
 
 
 
@@ -142,8 +142,8 @@ namespace FreeFLACToMP3Converter4dots
             finally
             {
                 this.Cursor = null;
-                if (process2 != null)
-                    process2.Dispose();
+                if (probeProcess != null)
+                    probeProcess.Dispose();
             }
        }
 
@@ -163,7 +163,7 @@ namespace FreeFLACToMP3Converter4dots
         {
             Directory.CreateDirectory(lclsShared.mstrPathSource);
             if (!File.Exists(lclsShared.mstrPathSource + "\\conf\\MaskLists.dat"))
-                NewDataSet();
+                WriteDefaultMaskLists();
         }
 
         #endregion
@@ -227,7 +227,7 @@ namespace FreeFLACToMP3Converter4dots
                     continue;
 
                 string fullName = r["FullName"].ToString();
-                CreateHiddenProbeProcess();
+                CreateHiddenConversionProcess();
                 currentProcess.StartInfo.Arguments = " -y -i \"" + fullName + "\" \"" + Path.Combine(r["Folder"].ToString(), Path.GetFileNameWithoutExtension(fullName) + ".mp3") + "\"";
                 currentProcess.Start();
 
@@ -534,7 +534,7 @@ namespace FreeFLACToMP3Converter4dots
             btnPlayerRewind.Enabled = false;
         }
 
-        private void OnIdleHandler(object sender, EventArgs e)
+        private void IgnoreEvent(object sender, EventArgs e)
         {
         }
 
@@ -570,11 +570,11 @@ namespace FreeFLACToMP3Converter4dots
 
         }
 
-        private void OnDataGridLoad(object sender, EventArgs e)
+        private void dgFiles_CellContentClick(object sender, EventArgs e)
         {
         }
 
-        private void OnExportLogClick(object sender, EventArgs e)
+        private void contextMenuStrip1_Opening(object sender, EventArgs e)
         {
         }
 

@@ -11,7 +11,7 @@ namespace FreeFLACToMP3Converter4dots
         /// <summary>
         /// Creates the default mask list table and writes it to the conf directory, creating the directories if needed.
         /// </summary>
-        private void NewDataSet()
+        private void WriteDefaultMaskLists()
         {
             // The table name and the column captions become the XML element names in the saved
             // file, so renaming any of them changes the stored format that later reads of this

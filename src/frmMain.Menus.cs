@@ -126,7 +126,7 @@ namespace FreeFLACToMP3Converter4dots
             Process.Start(Application.StartupPath + StringTable.ReadString(0x2434));
         }
 
-        private void ExtraMenuItem_Click(object sender, EventArgs e)
+        private void checkForUpdatesOnlineToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ProgramHelper.CheckForUpdates();
         }

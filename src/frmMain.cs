@@ -198,7 +198,7 @@ namespace FreeFLACToMP3Converter4dots
 
         public static frmMain Instance = null;
 
-        void CreateHiddenProbeProcess()
+        void CreateHiddenConversionProcess()
         {
             // HasExited throws on a Process that was never started, and Kill throws if it exits
             // between the check and the call; both are swallowed so a fresh process is always
@@ -342,7 +342,7 @@ namespace FreeFLACToMP3Converter4dots
             catch { return false; }
         }
 
-        private void OnPlaceholderClick(object sender, EventArgs e)
+        private void lblFormats_Click(object sender, EventArgs e)
         {
             
         }
@@ -383,7 +383,7 @@ namespace FreeFLACToMP3Converter4dots
             }
         }
 
-        private void OnUnusedClick(object sender, EventArgs e)
+        private void label18_Click(object sender, EventArgs e)
         {
             
         }
