@@ -25,7 +25,7 @@ namespace FreeFLACToMP3Converter4dots
                 this.Cursor = Cursors.WaitCursor;
                
                 // Missing files are skipped silently. The finally block still restores the cursor.
-                if (Resources.AppPaths.FileExists(FileName) == false)
+                if (!Resources.AppPaths.FileExists(FileName))
                     return;
 
                 DataRow r = fileTable.NewRow();
@@ -35,7 +35,7 @@ namespace FreeFLACToMP3Converter4dots
 
                 FileInfo fi = new FileInfo(FileName);
 
-                decimal fileSize = (decimal)fi.Length;
+                decimal fileSize = fi.Length;
                 // Example: 5,242,880 bytes is 5120 KB, which shows as "5.00" MB.
                 decimal fileSizeInKB = fileSize / 1024;
                 decimal fileSizeInMB = fileSizeInKB / 1024;
@@ -59,7 +59,7 @@ namespace FreeFLACToMP3Converter4dots
                 // Only an input is given, with no output, so ffmpeg just prints the stream details
                 // that MediaInfoFromFFmpeg and the duration lookup read.
                 probeProcess.StartInfo.Arguments = " -i \"" + FileName + "\"";
-                bool flag = probeProcess.Start();
+                probeProcess.Start();
                 probeProcess.WaitForExit();
 
 
@@ -125,7 +125,7 @@ namespace FreeFLACToMP3Converter4dots
 
                 // The process was already waited on, so Kill runs only if it is somehow still
                 // alive. It is disposed either way, in the finally block.
-                if (probeProcess.HasExited == false)
+                if (!probeProcess.HasExited)
                     probeProcess.Kill();
 
 
@@ -351,7 +351,6 @@ namespace FreeFLACToMP3Converter4dots
             {
                 currentFile = dgFiles.CurrentRow.Cells["FullName"].Value.ToString();
 
-                DataRowView dr = (DataRowView)dgFiles.CurrentRow.DataBoundItem;
                 sliderProgress.Value = 0;
 
             }
@@ -364,19 +363,13 @@ namespace FreeFLACToMP3Converter4dots
         /// </summary>
         static public string MakeRelativePath(string fromDirectory, string toPath)
         {
-            bool a, b;
-
             if (fromDirectory == null)
                 throw new ArgumentNullException(Resources.StringTable.ReadString(7619));
             if (toPath == null)
                 throw new ArgumentNullException(Resources.StringTable.ReadString(7646));
-            a = Path.IsPathRooted(fromDirectory) && Path.IsPathRooted(toPath);
-
-            if (a)
+            if (Path.IsPathRooted(fromDirectory) && Path.IsPathRooted(toPath))
             {
-                b = string.Compare(Path.GetPathRoot(fromDirectory), Path.GetPathRoot(toPath), true) != 0;
-
-                if (b)
+                if (string.Compare(Path.GetPathRoot(fromDirectory), Path.GetPathRoot(toPath), true) != 0)
                     return toPath;
             }
 
@@ -421,11 +414,7 @@ namespace FreeFLACToMP3Converter4dots
 
             // create relative path
 
-            var relativeParts = new string[relativePath.Count];
-            string toreturn;
-            relativePath.CopyTo(relativeParts, 0);
-            toreturn = string.Join(Path.DirectorySeparatorChar.ToString(), relativeParts);
-            return toreturn;
+            return string.Join(Path.DirectorySeparatorChar.ToString(), relativePath);
         }
 
         /// <summary>
@@ -481,7 +470,7 @@ namespace FreeFLACToMP3Converter4dots
             {
                 addPlay = "Play";
             }
-            bool flag = SendCommand(addPlay + Resources.StringTable.ReadString(7726));
+            SendCommand(addPlay + Resources.StringTable.ReadString(7726));
             sliderProgress.Value = value;
         }
                      
@@ -526,7 +515,7 @@ namespace FreeFLACToMP3Converter4dots
         /// </summary>
         private void StopPlayback(object sender, EventArgs e)
         {
-            bool flag = SendCommand("Close");
+            SendCommand("Close");
             sliderProgress.Value = 0;
             btnPlayerPlay.Image = Properties.Resources.play;
             playerMode = ConvertMode.Average;
@@ -545,8 +534,6 @@ namespace FreeFLACToMP3Converter4dots
 
         private void btnBrowseOutputDir_Click(object sender, EventArgs e)
         {
-            int count;
-
             if (Directory.Exists(cmbFolder.Text))
             {
                 selectFolder.SelectedPath = cmbFolder.Text;
@@ -556,7 +543,7 @@ namespace FreeFLACToMP3Converter4dots
                
 
                 // Every chosen folder is appended and selected, even if it is already in the list.
-                count = cmbFolder.Items.Add(selectFolder.SelectedPath);
+                cmbFolder.Items.Add(selectFolder.SelectedPath);
                 cmbFolder.SelectedIndex = cmbFolder.Items.Count - 1;
 
             }
@@ -646,7 +633,7 @@ namespace FreeFLACToMP3Converter4dots
             isPaused = false;
             toolStripBtnStop.Enabled = false;
             toolStripBtnConvert.Image = Properties.Resources._belbenex_audio_converter_24;
-            toolStripBtnConvert.Text = TranslateHelper.Translate("       " + "Convert");
+            toolStripBtnConvert.Text = TranslateHelper.Translate("       Convert");
             // currentProcess may be null or already exited. Either failure is ignored so the
             // worker is still asked to cancel.
             try

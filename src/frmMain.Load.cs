@@ -16,7 +16,7 @@ namespace FreeFLACToMP3Converter4dots
 			lblMt.Text = "";
 			
 			cmbFolder.Items.Add(TranslateHelper.Translate(StringTable.ReadString(3636)));
-			cmbFolder.Items.Add(Environment.GetFolderPath(Environment.SpecialFolder.MyMusic).ToString());
+			cmbFolder.Items.Add(Environment.GetFolderPath(Environment.SpecialFolder.MyMusic));
 			// Index 1 is the My Music path added just above; index 0 is the translated first
 			// entry.
 			cmbFolder.SelectedIndex = 1;  // Select My Music by default
@@ -183,7 +183,7 @@ namespace FreeFLACToMP3Converter4dots
 			sub.Click += new EventHandler(linkMenuItemClick);
 		}
 
-		//ABSTRACT:  This method opens up the web page that the user has selected.
+		// Opens the web page that the user has selected.
 		private void linkMenuItemClick(object sender, System.EventArgs e)
 		{
 			// The index of the clicked item in the drop-down picks the address, so the case order
@@ -221,7 +221,7 @@ namespace FreeFLACToMP3Converter4dots
 			}
 		}
 		
-		//ABSTRACT: Performs the selected power action when the option is checked.
+		// Performs the selected power action when the option is checked.
 		private void doShutdownAction()
 		{
 			// Nothing happens unless the option is checked; the selected index must follow the
@@ -326,7 +326,7 @@ namespace FreeFLACToMP3Converter4dots
 			{
 				// The parent folder is created first so the layout file and the subfolder below
 				// have a place to go.
-				DirectoryInfo di = Directory.CreateDirectory(lclsShared.mstrPathSource);
+				Directory.CreateDirectory(lclsShared.mstrPathSource);
 			}
 			
 			if(!Directory.Exists(lclsShared.mstrPathSource + StringTable.ReadString(6297)))

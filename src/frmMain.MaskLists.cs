@@ -155,13 +155,13 @@ namespace FreeFLACToMP3Converter4dots
             bool exists = Directory.Exists(lclsShared.mstrPathSource);
             if (!exists)
             {
-                DirectoryInfo di = Directory.CreateDirectory(lclsShared.mstrPathSource);
+                Directory.CreateDirectory(lclsShared.mstrPathSource);
             }
 
             exists = Directory.Exists(lclsShared.mstrPathSource + "\\conf");
             if (!exists)
             {
-                DirectoryInfo di = Directory.CreateDirectory(lclsShared.mstrPathSource + "\\conf");
+                Directory.CreateDirectory(lclsShared.mstrPathSource + "\\conf");
             }
             // WriteSchema stores the schema inline so that a later ReadXml gets back the two bool
             // columns as bool rather than string. The path is built with a literal backslash,

@@ -55,8 +55,8 @@ namespace FreeFLACToMP3Converter4dots
                 // the drop-down must hold only menu items; a separator would throw here.
                 while (index < this.priorityToolStripMenuItem.DropDownItems.Count)
                 {
-                    ToolStripMenuItem item2 = this.priorityToolStripMenuItem.DropDownItems[index] as ToolStripMenuItem;
-                    item2.Checked = false;
+                    ToolStripMenuItem item = this.priorityToolStripMenuItem.DropDownItems[index] as ToolStripMenuItem;
+                    item.Checked = false;
                     index++;
                 }
                 // Clearing all items and then checking the clicked one keeps exactly one priority
@@ -69,7 +69,7 @@ namespace FreeFLACToMP3Converter4dots
                     this.priorityChoice = frmMain.PriorityChoice.RealTime;
                     // The priority is changed only on a live process, since setting PriorityClass
                     // on one that has exited throws.
-                    if (((this.currentProcess != null) && !this.currentProcess.HasExited))
+                    if ((this.currentProcess != null) && !this.currentProcess.HasExited)
                     {
                         // RealTime normally needs administrator rights; without them Windows may
                         // quietly apply High instead.
@@ -79,7 +79,7 @@ namespace FreeFLACToMP3Converter4dots
                 else if (sender == this.highToolStripMenuItem)
                 {
                     this.priorityChoice = frmMain.PriorityChoice.High;
-                    if (((this.currentProcess != null) && !this.currentProcess.HasExited))
+                    if ((this.currentProcess != null) && !this.currentProcess.HasExited)
                     {
                         this.currentProcess.PriorityClass = ProcessPriorityClass.High;
                     }
@@ -87,7 +87,7 @@ namespace FreeFLACToMP3Converter4dots
                 else if (sender == this.normalToolStripMenuItem)
                 {
                     this.priorityChoice = frmMain.PriorityChoice.Normal;
-                    if (((this.currentProcess != null) && !this.currentProcess.HasExited))
+                    if ((this.currentProcess != null) && !this.currentProcess.HasExited)
                     {
                         this.currentProcess.PriorityClass = ProcessPriorityClass.Normal;
                     }
@@ -95,7 +95,7 @@ namespace FreeFLACToMP3Converter4dots
                 else if (sender == this.aboveNormalToolStripMenuItem)
                 {
                     this.priorityChoice = frmMain.PriorityChoice.AboveNormal;
-                    if (((this.currentProcess != null) && !this.currentProcess.HasExited))
+                    if ((this.currentProcess != null) && !this.currentProcess.HasExited)
                     {
                         this.currentProcess.PriorityClass = ProcessPriorityClass.AboveNormal;
                     }
@@ -103,7 +103,7 @@ namespace FreeFLACToMP3Converter4dots
                 else if (sender == this.belowNormalToolStripMenuItem)
                 {
                     this.priorityChoice = frmMain.PriorityChoice.BelowNormal;
-                    if (((this.currentProcess != null) && !this.currentProcess.HasExited))
+                    if ((this.currentProcess != null) && !this.currentProcess.HasExited)
                     {
                         this.currentProcess.PriorityClass = ProcessPriorityClass.BelowNormal;
                     }
@@ -111,7 +111,7 @@ namespace FreeFLACToMP3Converter4dots
                 else if (sender == this.idleToolStripMenuItem)
                 {
                     this.priorityChoice = frmMain.PriorityChoice.Idle;
-                    if (((this.currentProcess != null) && !this.currentProcess.HasExited))
+                    if ((this.currentProcess != null) && !this.currentProcess.HasExited)
                     {
                         this.currentProcess.PriorityClass = ProcessPriorityClass.Idle;
                     }
@@ -135,7 +135,7 @@ namespace FreeFLACToMP3Converter4dots
         {
             // Owned components are released only on an explicit Dispose, not from the finalizer,
             // and only if they were created.
-            if (!(!disposing || (this.components == null)))
+            if (disposing && (this.components != null))
             {
                 this.components.Dispose();
             }

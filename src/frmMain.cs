@@ -157,7 +157,7 @@ namespace FreeFLACToMP3Converter4dots
             playerArguments += StringTable.ReadString(13707);
             playerArguments += StringTable.ReadString(13770);
             // Reading Handle forces the window handle to be created here in the constructor.
-            int hWnd = (int) this.Handle;
+            _ = this.Handle;
             fileTable.Columns.Add(StringTable.ReadString(1731));
             fileTable.Columns.Add(StringTable.ReadString(7169));
             fileTable.Columns.Add(StringTable.ReadString(1765));
@@ -205,7 +205,7 @@ namespace FreeFLACToMP3Converter4dots
             // built.
             try
             {
-                if (!((currentProcess == null) ? true : currentProcess.HasExited))
+                if (currentProcess != null && !currentProcess.HasExited)
                 {
                     currentProcess.Kill();
                 }
@@ -312,13 +312,13 @@ namespace FreeFLACToMP3Converter4dots
                 playerProcess.StartInfo.Arguments = playerArguments + StringTable.ReadString(1897) + inputPath;
                 playerProcess.Start();
                 // The first command carries the slider's current value, sent right after start.
-                bool sucess = SendCommand(StringTable.ReadString(1900) + volumeSlider.Value);
+                SendCommand(StringTable.ReadString(1900) + volumeSlider.Value);
             }
             catch (Exception ex)
             {
                 // A failed start or send is reported to the user; the process stays stopped until
                 // the next restart.
-                DialogResult result = MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             } 
         }
 
@@ -330,7 +330,7 @@ namespace FreeFLACToMP3Converter4dots
         {
             try
             {
-                if (!((playerProcess == null) ? true : playerProcess.HasExited))
+                if (playerProcess != null && !playerProcess.HasExited)
                 {
                     // Process.StandardInput flushes after each write, so the command reaches the
                     // program at once.
@@ -360,7 +360,7 @@ namespace FreeFLACToMP3Converter4dots
         {
             // The result is ignored, so a failed status command never restarts the program; only
             // the ping timer does that.
-            bool sucess = SendCommand(StringTable.ReadString(1955));
+            SendCommand(StringTable.ReadString(1955));
         }
 
         private void OnFormClosed(object sender, FormClosedEventArgs e)
